@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace DanovaEvidenceProNeplatce.MyDb
+{
+  [Serializable]
+  public abstract class AFaktura
+  {
+    public const string idStrings = "000000";
+
+    /// <summary>
+    /// Payment links are not stored; they are rebuilt when each DenikItem sets Faktura.
+    /// </summary>
+    [XmlIgnore]
+    public List<DenikItem> denikItems = new List<DenikItem>();
+
+    protected string id;
+
+    [XmlIgnore]
+    protected decimal uhrazeno;
+
+    [XmlIgnore]
+    protected DateTime? uhrazenoDne = null;
+
+    public string ID
+    {
+      get { return id; }
+      set { id = value; }
+    }
+
+    public void addDenikItem(DenikItem item)
+    {
+      denikItems.Add(item);
+      refreshData();
+    }
+
+    public void removeDenikItem(DenikItem item)
+    {
+      denikItems.Remove(item);
+      refreshData();
+    }
+
+    [XmlIgnore]
+    public decimal Uhrazeno
+    {
+      get { return uhrazeno; }
+    }
+
+    [XmlIgnore]
+    public DateTime? UhrazenoDne
+    {
+      get { return uhrazenoDne; }
+    }
+
+    public DateTime Splatna { get; set; }
+
+    /// <summary>
+    /// Whole days from Splatna to the last payment, truncated: paid 36 hours late gives 1, paid
+    /// early gives a negative number.
+    /// </summary>
+    public long? Prodleni
+    {
+      get
+      {
+        if (UhrazenoDne == null)
+          return null;
+
+        return (UhrazenoDne.Value.Ticks - Splatna.Ticks) / TimeSpan.TicksPerSecond / 60 / 60 / 24;
+      }
+    }
+
+    /// <summary>
+    /// Sums all linked entries and takes the latest day; no entries gives 0 and null.
+    /// </summary>
+    public void refreshData()
+    {
+      uhrazeno = 0;
+      uhrazenoDne = null;
+
+      foreach (DenikItem item in denikItems)
+      {
+        uhrazeno += item.Castka;
+        if (uhrazenoDne != null)
+        {
+          if (item.Den > uhrazenoDne)
+          {
+            uhrazenoDne = item.Den;
+          }
+        }
+        else
+        {
+          uhrazenoDne = item.Den;
+        }
+      }
+    }
+  }
+}

@@ -114,7 +114,7 @@ namespace DanovaEvidenceProNeplatce
             initializingFormData = true;
             // The copy receives Vydana.Count + 1, so with 12 stored invoices it gets 13.
             // initializingFormData brackets the programmatic add and move.
-            MyDb.VydanaFaktura vydanaFaktura = ((MyDb.VydanaFaktura)bsVydaneFaktury.Current).Clone(MyDb.FileDatabase.Vydana.Count + 1);
+            MyDb.VydanaFaktura vydanaFaktura = (MyDb.VydanaFaktura)((MyDb.VydanaFaktura)bsVydaneFaktury.Current).Clone(MyDb.FileDatabase.Vydana.Count + 1);
             bsVydaneFaktury.Add(vydanaFaktura);
             // Count - 1 is the appended copy, which becomes current.
             bsVydaneFaktury.Position = bsVydaneFaktury.Count - 1;
@@ -433,7 +433,7 @@ namespace DanovaEvidenceProNeplatce
         {
             initializingFormData = true;
             // The copy receives Prijata.Count + 1, the same rule used for new received invoices.
-            MyDb.PrijataFaktura prijataFaktura = ((MyDb.PrijataFaktura)bsPrijata.Current).Clone(MyDb.FileDatabase.Prijata.Count + 1);
+            MyDb.PrijataFaktura prijataFaktura = (MyDb.PrijataFaktura)((MyDb.PrijataFaktura)bsPrijata.Current).Clone(MyDb.FileDatabase.Prijata.Count + 1);
             bsPrijata.Add(prijataFaktura);
             bsPrijata.Position = bsPrijata.Count - 1;
             initializingFormData = false;

@@ -78,6 +78,9 @@ namespace DanovaEvidenceProNeplatce
         
         private void bsVydaneFaktury_PositionChanged(object sender, EventArgs e)
         {
+            // Mono raises this once at position -1 while a newly bound list already holds items; the
+            // move to the first item follows.
+            if (bsVydaneFaktury.Position < 0 && bsVydaneFaktury.Count > 0) return;
             // The navigator shows "0" as its position when the list is empty. All per-record
             // buttons are disabled then.
             bool enabled = bindingNavigatorPositionItem.Text != "0";
@@ -318,6 +321,9 @@ namespace DanovaEvidenceProNeplatce
 
         private void bsPrijata_PositionChanged(object sender, EventArgs e)
         {
+            // Mono raises this once at position -1 while a newly bound list already holds items; the
+            // move to the first item follows.
+            if (bsPrijata.Position < 0 && bsPrijata.Count > 0) return;
             // "0" means the list is empty, so the per-record buttons are disabled.
             bool enabled = bnPrijataPositionItem.Text != "0";
             bnPrijataEdit.Enabled = enabled;
@@ -504,6 +510,9 @@ namespace DanovaEvidenceProNeplatce
 
         private void bsDenik_PositionChanged(object sender, EventArgs e)
         {
+            // Mono raises this once at position -1 while a newly bound list already holds items; the
+            // move to the first item follows.
+            if (bsDenik.Position < 0 && bsDenik.Count > 0) return;
             bool enabled = bnDenikPositionItem.Text != "0";
             bnDenikEdit.Enabled = enabled;
             bnDenikDuplicite.Enabled = enabled;

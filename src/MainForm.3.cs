@@ -145,6 +145,9 @@ namespace DanovaEvidenceProNeplatce {
         }
 
         private void bsAdresar_PositionChanged(object sender, EventArgs e) {
+            if (bsAdresar.Position < 0 && bsAdresar.Count > 0) {
+                return; // Mono's transient position -1 on binding a filled list
+            }
             btnAdresarJustice.Enabled = bsAdresar.Current != null;
         }
 

@@ -687,6 +687,11 @@ namespace DanovaEvidenceProNeplatce
       this.bnVydana.MovePreviousItem = this.bindingNavigatorMovePreviousItem;
       this.bnVydana.PositionItem = this.bindingNavigatorPositionItem;
       // 
+      // bindingNavigatorPositionItem
+      // 
+      this.bindingNavigatorPositionItem.AutoSize = false;
+      this.bindingNavigatorPositionItem.Size = new Size(50, 23);
+      // 
       // bindingNavigatorMoveFirstItem
       // 
       this.bindingNavigatorMoveFirstItem.DisplayStyle = ToolStripItemDisplayStyle.Text;
@@ -1169,6 +1174,8 @@ namespace DanovaEvidenceProNeplatce
       // 
       // bnVydaneRozpisPositionItem1
       // 
+      this.bnVydaneRozpisPositionItem1.AutoSize = false;
+      this.bnVydaneRozpisPositionItem1.Size = new Size(50, 23);
       this.bnVydaneRozpisPositionItem1.Enabled = false;
       // 
       // bnVydaneRozpisMoveNextItem
@@ -1281,6 +1288,11 @@ namespace DanovaEvidenceProNeplatce
       this.bnPrijata.MoveNextItem = this.bnPrijataMoveNextItem;
       this.bnPrijata.MovePreviousItem = this.bnPrijataMovePreviousItem;
       this.bnPrijata.PositionItem = this.bnPrijataPositionItem;
+      // 
+      // bnPrijataPositionItem
+      // 
+      this.bnPrijataPositionItem.AutoSize = false;
+      this.bnPrijataPositionItem.Size = new Size(50, 23);
       // 
       // bnPrijataMoveFirstItem
       // 
@@ -1754,6 +1766,11 @@ namespace DanovaEvidenceProNeplatce
       this.bnDenik.MovePreviousItem = this.bnDenikMovePreviousItem;
       this.bnDenik.PositionItem = this.bnDenikPositionItem;
       // 
+      // bnDenikPositionItem
+      // 
+      this.bnDenikPositionItem.AutoSize = false;
+      this.bnDenikPositionItem.Size = new Size(50, 23);
+      // 
       // bnDenikMoveFirstItem
       // 
       this.bnDenikMoveFirstItem.DisplayStyle = ToolStripItemDisplayStyle.Text;
@@ -2016,6 +2033,11 @@ namespace DanovaEvidenceProNeplatce
       this.bnAdresar.MovePreviousItem = this.bindingNavigatorMovePreviousItem2;
       this.bnAdresar.PositionItem = this.bindingNavigatorPositionItem2;
       // 
+      // bindingNavigatorPositionItem2
+      // 
+      this.bindingNavigatorPositionItem2.AutoSize = false;
+      this.bindingNavigatorPositionItem2.Size = new Size(50, 23);
+      // 
       // bindingNavigatorMoveFirstItem2
       // 
       this.bindingNavigatorMoveFirstItem2.DisplayStyle = ToolStripItemDisplayStyle.Text;
@@ -2172,6 +2194,11 @@ namespace DanovaEvidenceProNeplatce
       this.bnCislnik.MoveNextItem = this.bindingNavigatorMoveNextItem1;
       this.bnCislnik.MovePreviousItem = this.bindingNavigatorMovePreviousItem1;
       this.bnCislnik.PositionItem = this.bindingNavigatorPositionItem1;
+      // 
+      // bindingNavigatorPositionItem1
+      // 
+      this.bindingNavigatorPositionItem1.AutoSize = false;
+      this.bindingNavigatorPositionItem1.Size = new Size(50, 23);
       // 
       // bindingNavigatorMoveFirstItem1
       // 

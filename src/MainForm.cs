@@ -395,13 +395,19 @@ namespace DanovaEvidenceProNeplatce
             // year.
             bsDenik.DataSource = FileDatabase.Denik;
             bsPrijata.DataSource = FileDatabase.Prijata;
+            // Under Mono the item source fails while its parent gets a filled list, so it is
+            // detached for the switch.
+            bsVydaneFakturyRozpis.DataSource = null;
             bsVydaneFaktury.DataSource = FileDatabase.Vydana;
+            bsVydaneFakturyRozpis.DataSource = bsVydaneFaktury;
+            bsVydaneFakturyRozpis.DataMember = "Rozpis";
 
 
 
-            // The firm source is cleared first so it only ever holds the current firm.
+            // The firm source is cleared first so it only ever holds the current firm. Without one it
+            // stays empty: Mono refuses to bind the firm boxes to a null item.
             bsFirm.Clear();
-            bsFirm.Add(FileDatabase.CurrentFirm);
+            if (FileDatabase.CurrentFirm != null) bsFirm.Add(FileDatabase.CurrentFirm);
 
             // The address is cleared first so that lines from a previously shown firm do not stay
             // when there is no current firm.

@@ -68,6 +68,8 @@ namespace DanovaEvidenceProNeplatce
 
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
+            // Mono's AddNew leaves the position on the previous record.
+            bsVydaneFaktury.Position = bsVydaneFaktury.Count - 1;
             // The flag is raised around the programmatic tab switch so handlers that check it can
             // tell it apart from user input.
             initializingFormData = true;
@@ -95,6 +97,10 @@ namespace DanovaEvidenceProNeplatce
             cmbVydanaPodRozpis.Tag = cmbVydanaNadRozpis.Tag = null;
             cmbVydanaNadRozpis.Text = cmbVydanaPodRozpis.Text = "";
             txtVydanaUhrazenoDne.Text = "";
+            // The item source follows the current invoice's Rozpis from here: under Mono a source
+            // bound to bsVydaneFaktury by DataMember neither follows a new invoice nor survives a
+            // rebinding of the list.
+            bsVydaneFakturyRozpis.DataSource = bsVydaneFaktury.Current != null ? (object)((MyDb.VydanaFaktura)bsVydaneFaktury.Current).Rozpis : typeof(MyDb.VydanaRozpis);
             if (bsVydaneFaktury.Current != null)
             {
                 MyDb.VydanaFaktura vydanaFaktura = (MyDb.VydanaFaktura)bsVydaneFaktury.Current;
@@ -387,6 +393,8 @@ namespace DanovaEvidenceProNeplatce
 
         private void bnPrijataAddNewItem_Click(object sender, EventArgs e)
         {
+            // Mono's AddNew leaves the position on the previous record.
+            bsPrijata.Position = bsPrijata.Count - 1;
             initializingFormData = true;
             // The tab is switched before setPrijateReadOnly(false) because that call sets
             // tabSelectionCancel, and tabControlPrijata_Selecting would then cancel the switch.
@@ -564,6 +572,8 @@ namespace DanovaEvidenceProNeplatce
 
         private void bnDenikAddNewItem_Click(object sender, EventArgs e)
         {
+            // Mono's AddNew leaves the position on the previous record.
+            bsDenik.Position = bsDenik.Count - 1;
             setDenikReadOnly(false);
         }
 

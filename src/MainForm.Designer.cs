@@ -1205,8 +1205,7 @@ namespace DanovaEvidenceProNeplatce
       // 
       // bsVydaneFakturyRozpis
       // 
-      this.bsVydaneFakturyRozpis.DataSource = this.bsVydaneFaktury;
-      this.bsVydaneFakturyRozpis.DataMember = "Rozpis";
+      this.bsVydaneFakturyRozpis.DataSource = typeof(DanovaEvidenceProNeplatce.MyDb.VydanaRozpis);
       this.bsVydaneFakturyRozpis.CurrentItemChanged += new EventHandler(this.bsVydaneFakturyRozpis_CurrentItemChanged);
       // 
       // dgvVydanaRozpis
@@ -1224,6 +1223,8 @@ namespace DanovaEvidenceProNeplatce
       this.dgvVydanaRozpis.Dock = DockStyle.Fill;
       this.dgvVydanaRozpis.ReadOnly = true;
       this.dgvVydanaRozpis.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.dgvVydanaRozpis_EditingControlShowing);
+      // Mono raises no CurrentItemChanged for edits of the items, so the total follows the cells.
+      this.dgvVydanaRozpis.CellValueChanged += new DataGridViewCellEventHandler(this.bsVydaneFakturyRozpis_CurrentItemChanged);
       // 
       // textDataGridViewTextBoxColumn
       // 

@@ -395,12 +395,7 @@ namespace DanovaEvidenceProNeplatce
             // year.
             bsDenik.DataSource = FileDatabase.Denik;
             bsPrijata.DataSource = FileDatabase.Prijata;
-            // Under Mono the item source fails while its parent gets a filled list, so it is
-            // detached for the switch.
-            bsVydaneFakturyRozpis.DataSource = null;
             bsVydaneFaktury.DataSource = FileDatabase.Vydana;
-            bsVydaneFakturyRozpis.DataSource = bsVydaneFaktury;
-            bsVydaneFakturyRozpis.DataMember = "Rozpis";
 
 
 

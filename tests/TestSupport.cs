@@ -4,7 +4,11 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
+using DanovaEvidenceProNeplatce;
 using DanovaEvidenceProNeplatce.MyDb;
 using Xunit;
 
@@ -35,6 +39,61 @@ namespace Tests
       FileDatabase.AddFirm(firm);
       FileDatabase.setCurrentFirmAndYear(firm, year);
       return firm;
+    }
+  }
+
+  /// <summary>
+  /// Reaches the main window's controls and handlers as the designer joined them, and answers the
+  /// modal dialogs and message boxes that a handler opens, as a user would.
+  /// </summary>
+  static class UI
+  {
+    public static MainForm OpenMainForm()
+    {
+      MainForm form = new MainForm();
+      form.Show();
+      Application.DoEvents();
+      return form;
+    }
+
+    public static T Get<T>(object owner, string field)
+    {
+      return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+    }
+
+    public static void Call(object owner, string handler)
+    {
+      owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { null, EventArgs.Empty });
+    }
+
+    /// <summary>
+    /// Runs the action while every modal window that opens is handed to answer; returns the texts
+    /// of those windows (a message box keeps its text in a field of its own).
+    /// </summary>
+    public static List<string> Answering(Action<Form> answer, Action action)
+    {
+      List<string> texts = new List<string>();
+      HashSet<Form> seen = new HashSet<Form>();
+      using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+      {
+        timer.Tick += (s, e) =>
+        {
+          foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
+          {
+            texts.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+              .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+            answer(f);
+          }
+        };
+        timer.Start();
+        action();
+      }
+      return texts;
+    }
+
+    public static List<string> Answering(DialogResult result, Action action)
+    {
+      return Answering(f => f.DialogResult = result, action);
     }
   }
 

@@ -1,0 +1,99 @@
+using System;
+using System.Windows.Forms;
+using DanovaEvidenceProNeplatce;
+using DanovaEvidenceProNeplatce.MyDb;
+using DanovaEvidenceProNeplatce.Properties;
+using Xunit;
+
+namespace Tests
+{
+  public class MainWindowTests
+  {
+    public MainWindowTests()
+    {
+      Settings.Default.checkingNewAddress = false;
+      Settings.Default.checkingInsolvencniRejstrik = false;
+    }
+
+    [Fact]
+    public void ShowsTheOpenFirmAndYear()
+    {
+      TestData.OpenNewFirm("Zobrazená s.r.o.", 2025);
+      using (MainForm form = UI.OpenMainForm())
+      {
+        Assert.Equal("Zobrazená s.r.o.", UI.Get<Label>(form, "lblFirm").Text);
+        Assert.Equal("2025", UI.Get<Label>(form, "lblYear").Text);
+        Assert.Equal("11111111", UI.Get<TextBox>(form, "txtIC").Text);
+        Assert.Equal(new[] { "Ulice 1", "Město" }, UI.Get<TextBox>(form, "txtAddress").Lines);
+      }
+    }
+
+    [Fact]
+    public void AddedIssuedInvoiceIsNumberedEditedAndConfirmed()
+    {
+      TestData.OpenNewFirm("Vydané", 2025);
+      FileDatabase.Vydana.Add(new VydanaFaktura(1));
+      using (MainForm form = UI.OpenMainForm())
+      {
+        TabControl tabs = UI.Get<TabControl>(form, "tabControlBase");
+        tabs.SelectedTab = UI.Get<TabPage>(form, "tabPageVydane");
+        UI.Get<ToolStripButton>(form, "bindingNavigatorAddNewItem").PerformClick();
+        Assert.Equal(2, FileDatabase.Vydana.Count);
+        Assert.Equal("FV25000002", UI.Get<TextBox>(form, "txtVydanaID").Text);
+        Assert.Same(UI.Get<TabPage>(form, "tabPageVydaneKarta"), UI.Get<TabControl>(form, "tabControlVydane").SelectedTab);
+        TextBox firma = UI.Get<TextBox>(form, "txtVydanaFirma1");
+        Assert.False(firma.ReadOnly);
+
+        tabs.SelectedTab = UI.Get<TabPage>(form, "tabPageFirm");
+        Assert.Same(UI.Get<TabPage>(form, "tabPageVydane"), tabs.SelectedTab);
+
+        firma.Text = "Odběratel";
+        form.ValidateChildren();
+        UI.Get<ToolStripButton>(form, "bindingNavigatorComfirm").PerformClick();
+        Assert.True(firma.ReadOnly);
+        Assert.Equal("Odběratel", FileDatabase.Vydana[1].Firma1);
+        tabs.SelectedTab = UI.Get<TabPage>(form, "tabPageFirm");
+        Assert.Same(UI.Get<TabPage>(form, "tabPageFirm"), tabs.SelectedTab);
+      }
+    }
+
+    [Fact]
+    public void TypedLineItemShowsInTheInvoiceTotal()
+    {
+      TestData.OpenNewFirm("Rozpis", 2025);
+      using (MainForm form = UI.OpenMainForm())
+      {
+        UI.Get<ToolStripButton>(form, "bindingNavigatorAddNewItem").PerformClick();
+        UI.Get<ToolStripButton>(form, "bnVydaneRozpisAddNewItem").PerformClick();
+        DataGridView grid = UI.Get<DataGridView>(form, "dgvVydanaRozpis");
+        grid.Rows[0].Cells[0].Value = "Práce";
+        grid.Rows[0].Cells[1].Value = 250m;
+        grid.Rows[0].Cells[2].Value = 4m;
+        Assert.Equal(1000m, FileDatabase.Vydana[0].Cena);
+        Assert.Equal("1000", UI.Get<TextBox>(form, "txtVydanaCena").Text);
+      }
+    }
+
+    [Fact]
+    public void ReceivedInvoiceAndJournalEntryAreAddedForEditing()
+    {
+      TestData.OpenNewFirm("Přijaté", DateTime.Now.Year);
+      using (MainForm form = UI.OpenMainForm())
+      {
+        UI.Get<ToolStripButton>(form, "bnPrijataAddNewItem").PerformClick();
+        Assert.Equal("FP" + DateTime.Now.ToString("yy") + "000001", UI.Get<TextBox>(form, "txtPrijataID").Text);
+        Assert.False(UI.Get<TextBox>(form, "txtPrijataFirma1").ReadOnly);
+        UI.Get<ToolStripButton>(form, "bnPrijataComfirm").PerformClick();
+        Assert.True(UI.Get<TextBox>(form, "txtPrijataFirma1").ReadOnly);
+
+        UI.Get<ToolStripButton>(form, "bnDenikAddNewItem").PerformClick();
+        Assert.Single(FileDatabase.Denik);
+        Assert.Equal(1u, FileDatabase.Denik[0].Doklad);
+        Assert.False(UI.Get<TextBox>(form, "txtDenikCastka").ReadOnly);
+        UI.Get<ToolStripButton>(form, "bnDenikComfirm").PerformClick();
+        Assert.True(UI.Get<TextBox>(form, "txtDenikCastka").ReadOnly);
+        Assert.Equal("PP", UI.Get<ComboBox>(form, "cmbDenikRada").Text);
+      }
+    }
+  }
+}

@@ -18,7 +18,7 @@ namespace DanovaEvidenceProNeplatce
             {
                 try
                 {
-                    string ic = txtIC.Text.Trim();
+                    string ic = txtVydanaIC.Text.Trim();
 
                     string html = HttpTools.getResponseGET(new Uri(string.Format("http://insolvencni-rejstrik.cz/?sg=1&ic={0}", ic)), null, null);
                     // Only the exact not-found phrase counts as "not listed". Any other response
@@ -31,7 +31,7 @@ namespace DanovaEvidenceProNeplatce
                     // A failed lookup is reported and logged but does not stop confirmation. The
                     // card is already read-only and the address book step still runs.
                     MessageBox.Show(this, "Vyhledání v Insolvenčním rejstříku se nezdařilo!", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    MyDb.FileDatabase.logError("Unexpected error during searching by IC: " + txtIC.Text, ex);
+                    MyDb.FileDatabase.logError("Unexpected error during searching by IC: " + txtVydanaIC.Text, ex);
                 }
             }
             #endregion
@@ -335,7 +335,7 @@ namespace DanovaEvidenceProNeplatce
             bnPrijataEdit.Enabled = enabled;
             bnPrijataDuplicite.Enabled = enabled;
             bnPrijataDeleteItem.Enabled = enabled;
-            txtPrijataUhrazeno.Text = "";            
+            txtPrijataUhrazenoDne.Text = "";
             if (enabled)
             {
                 MyDb.PrijataFaktura faktura = (MyDb.PrijataFaktura)bsPrijata.Current;
@@ -436,7 +436,6 @@ namespace DanovaEvidenceProNeplatce
                     // the new address.
                     adresarItem.JmenoBanky = txtPrijataNazevBanky.Text;
                     adresarItem.AccountNumber = txtPrijataCisloUctu.Text;
-                    MyDb.FileDatabase.Adresar.Add(adresarItem);
                     bsAdresar.Add(adresarItem);
                 }
             }

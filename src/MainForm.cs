@@ -396,6 +396,7 @@ namespace DanovaEvidenceProNeplatce
             bsDenik.DataSource = FileDatabase.Denik;
             bsPrijata.DataSource = FileDatabase.Prijata;
             bsVydaneFaktury.DataSource = FileDatabase.Vydana;
+            bsAdresar.DataSource = FileDatabase.Adresar;
 
 
 

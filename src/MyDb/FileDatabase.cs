@@ -606,10 +606,6 @@ namespace DanovaEvidenceProNeplatce.MyDb
 
             firms.Add(firm);
             firms.Sort((x, y) => string.Compare(x.Name, y.Name));
-
-            // Makes the new firm current without saving the previous one or loading the new firm's
-            // data, unlike setCurrentFirmAndYear.
-            currentFirm = firm;
         }
 
         /// <summary>

@@ -21,8 +21,6 @@ namespace DanovaEvidenceProNeplatce
       string licStr = txtLic1.Text + '-' + txtLic2.Text + '-' + txtLic3.Text + '-' + txtLic4.Text;
       if (!MyLicense.addNewLicence(licStr, (int)dtpYear.Value))
       {
-        // Cancels the next FormClosing, so the dialog stays open after a rejected licence.
-        vetoClosing = true;
         MessageBox.Show(this, "Licence není platná pro zadaný rok!", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
         return;
       }

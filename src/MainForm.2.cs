@@ -12,6 +12,9 @@ namespace DanovaEvidenceProNeplatce
     {
         private void bindingNavigatorComfirm_Click(object sender, EventArgs e)
         {
+            // The toolbar takes no focus, so the box typed in last is committed here; Mono does
+            // not commit it on a later move either.
+            ValidateChildren();
             setVydanaReadOnly(true);
             #region insolvenční rejstřík
             if (Properties.Settings.Default.checkingInsolvencniRejstrik)
@@ -193,7 +196,7 @@ namespace DanovaEvidenceProNeplatce
             MyDb.VydanaFaktura vydanaFaktura = ((MyDb.VydanaFaktura)bsVydaneFaktury.Current);
             printDoc.DocumentName = "Vydana_faktura_" + vydanaFaktura.ID;
             // Page layout is drawn by the invoice's own PrintPage handler.
-            printDoc.PrintPage += new PrintPageEventHandler(vydanaFaktura.OnPrintVydana);
+            printDoc.PrintPage += MyDb.Print.BitmapPrinter.Wrap(new PrintPageEventHandler(vydanaFaktura.OnPrintVydana));
             printDoc.Print();            
         }
 
@@ -258,7 +261,7 @@ namespace DanovaEvidenceProNeplatce
             MyDb.VydanaFaktura vydanaFaktura = ((MyDb.VydanaFaktura)bsVydaneFaktury.Current);
             printDoc.DocumentName = "Dodaci_list_" + vydanaFaktura.ID;
             // The delivery note uses a separate PrintPage handler on the same invoice.
-            printDoc.PrintPage += new PrintPageEventHandler(vydanaFaktura.OnPrintVydanaDodaciList);
+            printDoc.PrintPage += MyDb.Print.BitmapPrinter.Wrap(new PrintPageEventHandler(vydanaFaktura.OnPrintVydanaDodaciList));
             printDoc.Print();            
         }
 
@@ -413,6 +416,9 @@ namespace DanovaEvidenceProNeplatce
 
         private void bnPrijataComfirm_Click(object sender, EventArgs e)
         {
+            // The toolbar takes no focus, so the box typed in last is committed here; Mono does
+            // not commit it on a later move either.
+            ValidateChildren();
             setPrijateReadOnly(true);
             #region adresář
             string firm = (txtPrijataFirma1.Text + " " + txtPrijataFirma2.Text).Trim().ToUpper();
@@ -583,6 +589,9 @@ namespace DanovaEvidenceProNeplatce
 
         private void bnDenikComfirm_Click(object sender, EventArgs e)
         {
+            // The toolbar takes no focus, so the box typed in last is committed here; Mono does
+            // not commit it on a later move either.
+            ValidateChildren();
             setDenikReadOnly(true);
             // Both assignments end on the row that was current. Any PositionChanged raised on the
             // way re-syncs the Rada combo and print button from the confirmed item.

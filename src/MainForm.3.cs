@@ -20,7 +20,7 @@ namespace DanovaEvidenceProNeplatce {
             document.PrinterSettings = dialog.PrinterSettings;
             DenikItem item = (DenikItem)bsDenik.Current;
             document.DocumentName = (item.Rada == DenikItemType.PP ? "Prijmovy_" : "Vydajovy_") + item.Doklad;
-            document.PrintPage += new PrintPageEventHandler(item.OnPrintVydana);
+            document.PrintPage += MyDb.Print.BitmapPrinter.Wrap(new PrintPageEventHandler(item.OnPrintVydana));
             document.Print();
         }
 

@@ -761,6 +761,8 @@ namespace DanovaEvidenceProNeplatce
       this.bsVydaneFaktury.DataSource = typeof(DanovaEvidenceProNeplatce.MyDb.VydanaFaktura);
       this.bsVydaneFaktury.AddingNew += new AddingNewEventHandler(this.bsVydaneFaktury_AddingNew);
       this.bsVydaneFaktury.PositionChanged += new EventHandler(this.bsVydaneFaktury_PositionChanged);
+      // Mono moves the current record without a PositionChanged when the current one is removed.
+      this.bsVydaneFaktury.CurrentChanged += new EventHandler(this.bsVydaneFaktury_PositionChanged);
       // 
       // tabControlVydane
       // 
@@ -1352,6 +1354,8 @@ namespace DanovaEvidenceProNeplatce
       this.bsPrijata.DataSource = typeof(DanovaEvidenceProNeplatce.MyDb.PrijataFaktura);
       this.bsPrijata.AddingNew += new AddingNewEventHandler(this.bsPrijata_AddingNew);
       this.bsPrijata.PositionChanged += new EventHandler(this.bsPrijata_PositionChanged);
+      // Mono moves the current record without a PositionChanged when the current one is removed.
+      this.bsPrijata.CurrentChanged += new EventHandler(this.bsPrijata_PositionChanged);
       // 
       // tabControlPrijata
       // 
@@ -1841,6 +1845,8 @@ namespace DanovaEvidenceProNeplatce
       this.bsDenik.DataSource = typeof(DanovaEvidenceProNeplatce.MyDb.DenikItem);
       this.bsDenik.AddingNew += new AddingNewEventHandler(this.bsDenik_AddingNew);
       this.bsDenik.PositionChanged += new EventHandler(this.bsDenik_PositionChanged);
+      // Mono moves the current record without a PositionChanged when the current one is removed.
+      this.bsDenik.CurrentChanged += new EventHandler(this.bsDenik_PositionChanged);
       // 
       // panel4
       // 

@@ -147,6 +147,7 @@ namespace Tests
       VydanaFaktura faktura = VydanaFaktura.generatePrintTestData();
       AssertPrintsWithDemoMark(faktura.OnPrintVydana);
       AssertPrintsWithDemoMark(faktura.OnPrintVydanaDodaciList);
+      AssertPrintsWithDemoMark(new VydanaFaktura(1).OnPrintVydana);
       DenikItem item = new DenikItem(FileDatabase.Denik) { Castka = 120m, Text = "Nákup" };
       AssertPrintsWithDemoMark(item.OnPrintVydana);
     }

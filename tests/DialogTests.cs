@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DanovaEvidenceProNeplatce;
@@ -134,6 +135,47 @@ namespace Tests
         Assert.Equal(new[] { 0m, 0m, 0m }, row(1));
         Assert.Equal(new[] { 0m, 5m, 200m }, row(2));
         Assert.Equal(new[] { 150m, 35m, 200m }, row(12));
+      }
+    }
+
+    [Fact]
+    public void RefusedLicenceKeepsTheDialogOpenAndOneCancelClosesIt()
+    {
+      TestData.NewFolder();
+      using (LicenseForm form = new LicenseForm())
+      using (Timer clicks = new Timer { Interval = 300 })
+      {
+        int step = 0;
+        bool openAfterRefusal = false, openAfterCancel = false;
+        clicks.Tick += (s, e) =>
+        {
+          step++;
+          if (step == 1)
+          {
+            UI.Get<TextBox>(form, "txtLic1").Text = "1234";
+            ((Button)form.AcceptButton).PerformClick();
+          }
+          else if (step == 2)
+          {
+            openAfterRefusal = form.Visible;
+            ((Button)form.CancelButton).PerformClick();
+          }
+          else
+          {
+            openAfterCancel = true;
+            form.Close();
+          }
+        };
+        DialogResult result = DialogResult.None;
+        List<string> messages = UI.Answering(f => { if (f != form) f.DialogResult = DialogResult.OK; }, () =>
+        {
+          clicks.Start();
+          result = form.ShowDialog();
+        });
+        Assert.Contains(messages, m => m.Contains("Licence není platná"));
+        Assert.True(openAfterRefusal);
+        Assert.False(openAfterCancel);
+        Assert.Equal(DialogResult.Cancel, result);
       }
     }
   }

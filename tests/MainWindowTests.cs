@@ -48,7 +48,6 @@ namespace Tests
         Assert.Same(UI.Get<TabPage>(form, "tabPageVydane"), tabs.SelectedTab);
 
         firma.Text = "Odběratel";
-        form.ValidateChildren();
         UI.Get<ToolStripButton>(form, "bindingNavigatorComfirm").PerformClick();
         Assert.True(firma.ReadOnly);
         Assert.Equal("Odběratel", FileDatabase.Vydana[1].Firma1);
@@ -93,6 +92,24 @@ namespace Tests
         UI.Get<ToolStripButton>(form, "bnDenikComfirm").PerformClick();
         Assert.True(UI.Get<TextBox>(form, "txtDenikCastka").ReadOnly);
         Assert.Equal("PP", UI.Get<ComboBox>(form, "cmbDenikRada").Text);
+      }
+    }
+
+    [Fact]
+    public void DeletedInvoiceLeavesTheCardOnTheNextOne()
+    {
+      TestData.OpenNewFirm("Mazání", 2025);
+      VydanaFaktura first = new VydanaFaktura(1), second = new VydanaFaktura(2);
+      second.Rozpis.Add(new VydanaRozpis { Text = "Druhá", Cena1 = 5m, Mnozstvi = 1 });
+      FileDatabase.Vydana.AddAll(new[] { first, second });
+      using (MainForm form = UI.OpenMainForm())
+      {
+        UI.Answering(DialogResult.No, () => UI.Get<ToolStripButton>(form, "bindingNavigatorDeleteItem").PerformClick());
+        Assert.Equal(2, FileDatabase.Vydana.Count);
+        UI.Answering(DialogResult.Yes, () => UI.Get<ToolStripButton>(form, "bindingNavigatorDeleteItem").PerformClick());
+        Assert.Same(second, Assert.Single(FileDatabase.Vydana));
+        Assert.Equal("FV25000002", UI.Get<TextBox>(form, "txtVydanaID").Text);
+        Assert.Same(second.Rozpis, UI.Get<BindingSource>(form, "bsVydaneFakturyRozpis").List);
       }
     }
   }

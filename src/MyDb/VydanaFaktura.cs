@@ -390,10 +390,9 @@ namespace DanovaEvidenceProNeplatce.MyDb
             g.DrawLine(pen, r.X, p.Y, r.Right, p.Y);
             p.Y += padding;
             SizeF size;
-            // The texts above and below the items are keys into the code list; an unknown key
-            // prints nothing but the row is still reserved, and a null key makes ContainsKey
-            // throw.
-            if (FileDatabase.Ciselnik.ContainsKey(TextNadRozpis))
+            // The texts above and below the items are keys into the code list; an unknown or
+            // missing key prints nothing but the row is still reserved.
+            if (TextNadRozpis != null && FileDatabase.Ciselnik.ContainsKey(TextNadRozpis))
             {
                 var ciselnik = FileDatabase.Ciselnik[TextNadRozpis];
                 str = ciselnik != null ? ciselnik.Value : "";
@@ -472,7 +471,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
             g.DrawString(str, fontserif, brush, middle_x / 2 + middle_x - padding - size.Width, p.Y + padding * 2);
             p.Y += fontserifheigth + padding * 5;
 
-            if (FileDatabase.Ciselnik.ContainsKey(TextPodRozpis))
+            if (TextPodRozpis != null && FileDatabase.Ciselnik.ContainsKey(TextPodRozpis))
             {
                 var ciselnik = FileDatabase.Ciselnik[TextPodRozpis];
                 str = ciselnik != null ? ciselnik.Value : "";

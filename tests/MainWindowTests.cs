@@ -76,11 +76,11 @@ namespace Tests
     [Fact]
     public void ReceivedInvoiceAndJournalEntryAreAddedForEditing()
     {
-      TestData.OpenNewFirm("Přijaté", DateTime.Now.Year);
+      TestData.OpenNewFirm("Přijaté", 2025);
       using (MainForm form = UI.OpenMainForm())
       {
         UI.Get<ToolStripButton>(form, "bnPrijataAddNewItem").PerformClick();
-        Assert.Equal("FP" + DateTime.Now.ToString("yy") + "000001", UI.Get<TextBox>(form, "txtPrijataID").Text);
+        Assert.Equal("FP25000001", UI.Get<TextBox>(form, "txtPrijataID").Text);
         Assert.False(UI.Get<TextBox>(form, "txtPrijataFirma1").ReadOnly);
         UI.Get<ToolStripButton>(form, "bnPrijataComfirm").PerformClick();
         Assert.True(UI.Get<TextBox>(form, "txtPrijataFirma1").ReadOnly);

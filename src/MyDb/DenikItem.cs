@@ -30,11 +30,12 @@ namespace DanovaEvidenceProNeplatce.MyDb
     }
 
     /// <summary>
-    /// The Den setter has already numbered with DenikItems unset, which gives 1.
+    /// The Den setter has already numbered with DenikItems unset, which gives 1. The day is today's
+    /// in the open year, as for a new invoice, so that an entry of an earlier year falls inside it.
     /// </summary>
     public DenikItem(SortableBindingList<DenikItem> denikItems)
     {
-      Den = DateTime.Now;
+      Den = DateTime.Now.AddYears(FileDatabase.CurrentYear - DateTime.Now.Year);
       DenikItems = denikItems;
       // Needed again now that DenikItems is set; this also uses the default Rada.
       recalculateDoklad(Den.Date, rada);

@@ -391,6 +391,23 @@ namespace DanovaEvidenceProNeplatce
             btnSelectFirmAndYear.Enabled = FileDatabase.Firms.Count >= 1;
             lblYear.Text = "" + FileDatabase.CurrentYear;
 
+            // The date ranges of the year come before the lists are bound, as a picker throws under
+            // Mono when a bound date falls outside its range.
+            // The wide maximum is set first because a DateTimePicker throws when MinDate would
+            // exceed MaxDate. Otherwise, switching to a later year would put the new 1 January
+            // above the previous year's 31 December limit and fail.
+            dtpDen.MaxDate = dtpPrijataDoslaDne.MaxDate =  dtpPrijataSplatna.MaxDate = dtpVydanaSplatna.MaxDate = dtpVydanaOdeslana.MaxDate = dtpVydanaVystavena.MaxDate = new DateTime(9990, 12, 31);
+            // Every picker's earliest date is 1 January of the selected year. A picker whose Value
+            // falls outside the new range is moved into it.
+            dtpDen.MinDate = dtpPrijataDoslaDne.MinDate = dtpPrijataSplatna.MinDate = dtpVydanaSplatna.MinDate = dtpVydanaOdeslana.MinDate = dtpVydanaVystavena.MinDate = new DateTime(FileDatabase.CurrentYear, 1, 1);
+            // Issue, send and receipt dates must stay inside the selected year. This line runs
+            // after the MinDate line, so each maximum is never below its minimum.
+            dtpPrijataDoslaDne.MaxDate = dtpVydanaOdeslana.MaxDate = dtpVydanaVystavena.MaxDate = new DateTime(FileDatabase.CurrentYear, 12, 31);
+            // The assignment runs right to left, so all three limits become 31 December of the
+            // year plus 30 days. For year Y that is 30 January of Y+1, which lets due dates and
+            // journal days run into the next year.
+            dtpDen.MaxDate = dtpPrijataSplatna.MaxDate = dtpVydanaSplatna.MaxDate = dtpVydanaVystavena.MaxDate.AddDays(30);
+
             // These are reassigned on each call because the lists belong to the current firm and
             // year.
             bsDenik.DataSource = FileDatabase.Denik;
@@ -421,21 +438,6 @@ namespace DanovaEvidenceProNeplatce
             {
                 ciselnikSource.Add(item);
             }
-
-            // The wide maximum is set first because a DateTimePicker throws when MinDate would
-            // exceed MaxDate. Otherwise, switching to a later year would put the new 1 January
-            // above the previous year's 31 December limit and fail.
-            dtpDen.MaxDate = dtpPrijataDoslaDne.MaxDate =  dtpPrijataSplatna.MaxDate = dtpVydanaSplatna.MaxDate = dtpVydanaOdeslana.MaxDate = dtpVydanaVystavena.MaxDate = new DateTime(9990, 12, 31);
-            // Every picker's earliest date is 1 January of the selected year. A picker whose Value
-            // falls outside the new range is moved into it.
-            dtpDen.MinDate = dtpPrijataDoslaDne.MinDate = dtpPrijataSplatna.MinDate = dtpVydanaSplatna.MinDate = dtpVydanaOdeslana.MinDate = dtpVydanaVystavena.MinDate = new DateTime(FileDatabase.CurrentYear, 1, 1);
-            // Issue, send and receipt dates must stay inside the selected year. This line runs
-            // after the MinDate line, so each maximum is never below its minimum.
-            dtpPrijataDoslaDne.MaxDate = dtpVydanaOdeslana.MaxDate = dtpVydanaVystavena.MaxDate = new DateTime(FileDatabase.CurrentYear, 12, 31);
-            // The assignment runs right to left, so all three limits become 31 December of the
-            // year plus 30 days. For year Y that is 30 January of Y+1, which lets due dates and
-            // journal days run into the next year.
-            dtpDen.MaxDate = dtpPrijataSplatna.MaxDate = dtpVydanaSplatna.MaxDate = dtpVydanaVystavena.MaxDate.AddDays(30);
         }
 
         /// <summary>

@@ -112,5 +112,26 @@ namespace Tests
         Assert.Same(second.Rozpis, UI.Get<BindingSource>(form, "bsVydaneFakturyRozpis").List);
       }
     }
+
+    [Fact]
+    public void EarlierYearOpensWithItsRecords()
+    {
+      Firm firm = TestData.OpenNewFirm("Roky", 2025);
+      FileDatabase.Vydana.Add(new VydanaFaktura(1));
+      FileDatabase.Denik.Add(new DenikItem(FileDatabase.Denik));
+      FileDatabase.setCurrentFirmAndYear(firm, 2026);
+      FileDatabase.Vydana.Add(new VydanaFaktura(1));
+      using (MainForm form = UI.OpenMainForm())
+      {
+        UI.Answering(d =>
+        {
+          UI.Get<NumericUpDown>(d, "nudYear").Value = 2025;
+          d.DialogResult = DialogResult.OK;
+        }, () => UI.Call(form, "btnSelectFirmAndYear_Click"));
+        Assert.Equal("2025", UI.Get<Label>(form, "lblYear").Text);
+        Assert.Equal("FV25000001", UI.Get<TextBox>(form, "txtVydanaID").Text);
+        Assert.Equal(2025, UI.Get<DateTimePicker>(form, "dtpDen").Value.Year);
+      }
+    }
   }
 }

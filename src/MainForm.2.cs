@@ -12,9 +12,11 @@ namespace DanovaEvidenceProNeplatce
     {
         private void bindingNavigatorComfirm_Click(object sender, EventArgs e)
         {
-            // The toolbar takes no focus, so the box typed in last is committed here; Mono does
-            // not commit it on a later move either.
+            // The toolbar takes no focus, so the box or item cell typed in last is committed here;
+            // Mono does not commit it on a later move either, and writes a pending cell into the
+            // next invoice's items.
             ValidateChildren();
+            dgvVydanaRozpis.EndEdit();
             setVydanaReadOnly(true);
             #region insolvenční rejstřík
             if (Properties.Settings.Default.checkingInsolvencniRejstrik)

@@ -70,6 +70,12 @@ namespace Tests
         grid.Rows[0].Cells[2].Value = 4m;
         Assert.Equal(1000m, FileDatabase.Vydana[0].Cena);
         Assert.Equal("1000", UI.Get<TextBox>(form, "txtVydanaCena").Text);
+
+        grid.CurrentCell = grid.Rows[0].Cells[2];
+        grid.BeginEdit(true);
+        grid.EditingControl.Text = "5";
+        UI.Get<ToolStripButton>(form, "bindingNavigatorComfirm").PerformClick();
+        Assert.Equal(1250m, FileDatabase.Vydana[0].Cena);
       }
     }
 

@@ -18,6 +18,11 @@ namespace Tests
     [Fact]
     public void ShowsTheOpenFirmAndYear()
     {
+      TestData.NewFolder();
+      using (MainForm form = UI.OpenMainForm())
+      {
+        Assert.Equal("[Není]", UI.Get<Label>(form, "lblFirm").Text);
+      }
       TestData.OpenNewFirm("Zobrazená s.r.o.", 2025);
       using (MainForm form = UI.OpenMainForm())
       {

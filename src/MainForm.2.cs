@@ -104,8 +104,12 @@ namespace DanovaEvidenceProNeplatce
             txtVydanaUhrazenoDne.Text = "";
             // The item source follows the current invoice's Rozpis from here: under Mono a source
             // bound to bsVydaneFaktury by DataMember neither follows a new invoice nor survives a
-            // rebinding of the list.
+            // rebinding of the list. The item position goes back to the first line first, as Mono
+            // would move the grid to the old position past the end of a shorter list; the swap
+            // re-enables the item add button, which is set back to what setVydanaReadOnly left.
+            bsVydaneFakturyRozpis.Position = 0;
             bsVydaneFakturyRozpis.DataSource = bsVydaneFaktury.Current != null ? (object)((MyDb.VydanaFaktura)bsVydaneFaktury.Current).Rozpis : typeof(MyDb.VydanaRozpis);
+            bnVydaneRozpisAddNewItem.Enabled = !dgvVydanaRozpis.ReadOnly;
             if (bsVydaneFaktury.Current != null)
             {
                 MyDb.VydanaFaktura vydanaFaktura = (MyDb.VydanaFaktura)bsVydaneFaktury.Current;

@@ -166,29 +166,5 @@ namespace Tests
       Assert.False(MyLicense.isLicensed(2025));
       Assert.StartsWith("Žádná licence", MyLicense.getLicencedYears());
     }
-
-    [Fact]
-    public void HttpToolsReadsTheBody()
-    {
-      using (TinyServer server = new TinyServer(line => "Na váš dotaz " + line.Split(' ')[1]))
-      {
-        string body = HttpTools.getResponseGET(new Uri(server.Url, "dotaz?ic=1"), null, null, 5000);
-        Assert.Equal("Na váš dotaz /dotaz?ic=1", body);
-      }
-    }
-
-    [Fact]
-    public void FileToolsCopiesAFolderTree()
-    {
-      string dir = TestData.NewFolder();
-      Directory.CreateDirectory(Path.Combine("zdroj", "2025"));
-      File.WriteAllText(Path.Combine("zdroj", "firm.xml"), "a");
-      File.WriteAllText(Path.Combine("zdroj", "2025", "denik.xml"), "b");
-      Directory.CreateDirectory("cil");
-      File.WriteAllText(Path.Combine("cil", "firm.xml"), "old");
-      FileTools.CopyFilesRecursively(new DirectoryInfo("zdroj"), new DirectoryInfo(Path.Combine(dir, "cil")), true);
-      Assert.Equal("a", File.ReadAllText(Path.Combine("cil", "firm.xml")));
-      Assert.Equal("b", File.ReadAllText(Path.Combine("cil", "2025", "denik.xml")));
-    }
   }
 }

@@ -1,4 +1,7 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 using DanovaEvidenceProNeplatce;
 using DanovaEvidenceProNeplatce.MyDb;
@@ -121,6 +124,43 @@ namespace Tests
         Assert.Same(second, Assert.Single(FileDatabase.Vydana));
         Assert.Equal("FV25000002", UI.Get<TextBox>(form, "txtVydanaID").Text);
         Assert.Same(second.Rozpis, UI.Get<BindingSource>(form, "bsVydaneFakturyRozpis").List);
+      }
+    }
+
+    [Fact]
+    public void MovingToAnInvoiceWithFewerLinesShowsItsLinesOnTheReadOnlyCard()
+    {
+      TestData.OpenNewFirm("Řádky", 2025);
+      VydanaFaktura first = new VydanaFaktura(1), second = new VydanaFaktura(2);
+      foreach (string text in new[] { "A1", "A2", "A3" }) first.Rozpis.Add(new VydanaRozpis { Text = text });
+      foreach (string text in new[] { "B1", "B2" }) second.Rozpis.Add(new VydanaRozpis { Text = text });
+      FileDatabase.Vydana.AddAll(new[] { first, second });
+      using (MainForm form = UI.OpenMainForm())
+      {
+        UI.Get<TabControl>(form, "tabControlBase").SelectedTab = UI.Get<TabPage>(form, "tabPageVydane");
+        UI.Get<TabControl>(form, "tabControlVydane").SelectedTab = UI.Get<TabPage>(form, "tabPageVydaneKarta");
+        DataGridView grid = UI.Get<DataGridView>(form, "dgvVydanaRozpis");
+        grid.CurrentCell = grid.Rows[2].Cells[0];
+        UI.Get<ToolStripButton>(form, "bindingNavigatorMoveNextItem").PerformClick();
+        Assert.Equal(2, grid.Rows.Count);
+        Assert.Equal("B2", grid.Rows[1].Cells[0].Value);
+        Assert.False(UI.Get<ToolStripButton>(form, "bnVydaneRozpisAddNewItem").Enabled);
+      }
+    }
+
+    [Fact]
+    public void BackupCopiesTheFirmIntoTheChosenFolder()
+    {
+      Firm firm = TestData.OpenNewFirm("Záloha", 2025);
+      FileDatabase.Vydana.Add(new VydanaFaktura(1));
+      FileDatabase.saveCurrentFirmAndYear();
+      string chosen = Directory.CreateDirectory("zalohy").FullName;
+      Settings.Default.lastBackUpDirectory = chosen;
+      using (MainForm form = UI.OpenMainForm())
+      {
+        UI.Answering(DialogResult.OK, () => UI.Call(form, "btnFirmBackUp_Click"));
+        Assert.True(File.Exists(Path.Combine(chosen, firm.DirName, "2025", "vydane.xml")));
+        Assert.Equal("Poslední záloha: " + DateTime.Now.ToString("yyyy-MM-dd"), UI.Get<Button>(form, "btnFirmBackUp").Text);
       }
     }
 

@@ -431,6 +431,9 @@ namespace DanovaEvidenceProNeplatce
                 txtAddress.Lines = FileDatabase.CurrentFirm.Address;
             }
 
+            // The logo panel paints the open firm's logo.
+            pFirmLogo.Invalidate();
+
             // The list is cleared and refilled rather than replaced, so the binding from the
             // constructor stays valid.
             ciselnikSource.Clear();

@@ -97,6 +97,22 @@ namespace Tests
     }
 
     [Fact]
+    public void JournalEntryIsNotCountedInItsOwnNumber()
+    {
+      TestData.OpenNewFirm("Přečíslování", 2025);
+      DateTime day1 = new DateTime(2025, 3, 1), day2 = new DateTime(2025, 3, 2);
+      DenikItem first = AddEntry(DenikItemType.PV, day1);
+      first.Den = day2;
+      Assert.Equal(1u, first.Doklad);
+
+      DenikItem added = new DenikItem(FileDatabase.Denik);
+      FileDatabase.Denik.Add(added);
+      added.Rada = DenikItemType.PV;
+      added.Den = day1;
+      Assert.Equal(2u, added.Doklad);
+    }
+
+    [Fact]
     public void JournalEntryPaysTheInvoiceItNames()
     {
       TestData.OpenNewFirm("Úhrady", 2025);

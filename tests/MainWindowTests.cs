@@ -149,6 +149,31 @@ namespace Tests
     }
 
     [Fact]
+    public void SwitchToAnotherFirmRepaintsTheLogo()
+    {
+      TestData.NewFolder();
+      Firm plain = new Firm { Name = "Bez loga", Address = new string[0] };
+      FileDatabase.AddFirm(plain);
+      Firm withLogo = new Firm { Name = "S logem", Address = new string[0] };
+      FileDatabase.AddFirm(withLogo);
+      using (Bitmap logo = new Bitmap(40, 20)) logo.Save(Path.Combine(withLogo.DirName, "logo.png"), ImageFormat.Png);
+      FileDatabase.setCurrentFirmAndYear(plain, 2025);
+      using (MainForm form = UI.OpenMainForm())
+      {
+        // The dialog itself repaints the window as it opens and closes, before the switch.
+        bool repainted = false;
+        UI.Get<Panel>(form, "pFirmLogo").Invalidated += (s, e) => repainted |= FileDatabase.CurrentFirm == withLogo;
+        UI.Answering(f =>
+        {
+          UI.Get<ComboBox>(f, "cmbFirm").SelectedItem = withLogo;
+          f.DialogResult = DialogResult.OK;
+        }, () => UI.Call(form, "btnSelectFirmAndYear_Click"));
+        Assert.NotNull(FileDatabase.Logo);
+        Assert.True(repainted);
+      }
+    }
+
+    [Fact]
     public void BackupCopiesTheFirmIntoTheChosenFolder()
     {
       Firm firm = TestData.OpenNewFirm("Záloha", 2025);

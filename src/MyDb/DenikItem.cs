@@ -85,7 +85,8 @@ namespace DanovaEvidenceProNeplatce.MyDb
       if (DenikItems != null)
         foreach (DenikItem item in DenikItems)
         {
-          if (item.Rada == newRada)
+          // The entry being numbered is not counted, when it is already in the list.
+          if (item != this && item.Rada == newRada)
           {
             if (newRada == DenikItemType.PP)
             {

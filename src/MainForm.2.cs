@@ -105,11 +105,9 @@ namespace DanovaEvidenceProNeplatce
             // The item source follows the current invoice's Rozpis from here: under Mono a source
             // bound to bsVydaneFaktury by DataMember neither follows a new invoice nor survives a
             // rebinding of the list. The item position goes back to the first line first, as Mono
-            // would move the grid to the old position past the end of a shorter list; the swap
-            // re-enables the item add button, which is set back to what setVydanaReadOnly left.
+            // would move the grid to the old position past the end of a shorter list.
             bsVydaneFakturyRozpis.Position = 0;
             bsVydaneFakturyRozpis.DataSource = bsVydaneFaktury.Current != null ? (object)((MyDb.VydanaFaktura)bsVydaneFaktury.Current).Rozpis : typeof(MyDb.VydanaRozpis);
-            bnVydaneRozpisAddNewItem.Enabled = !dgvVydanaRozpis.ReadOnly;
             if (bsVydaneFaktury.Current != null)
             {
                 MyDb.VydanaFaktura vydanaFaktura = (MyDb.VydanaFaktura)bsVydaneFaktury.Current;
@@ -125,6 +123,13 @@ namespace DanovaEvidenceProNeplatce
                     txtVydanaUhrazenoDne.Text = vydanaFaktura.UhrazenoDne.Value.ToString(@"dd.MM.yyyy");
                 }
             }
+        }
+
+        private void bsVydaneFakturyRozpis_PositionChanged(object sender, EventArgs e)
+        {
+            // Mono's item navigator turns its add button back on at each move or swap of the items,
+            // before this runs; the button stays as setVydanaReadOnly left it.
+            bnVydaneRozpisAddNewItem.Enabled = !dgvVydanaRozpis.ReadOnly;
         }
 
         private void bindingNavigatorDuplicite_Click(object sender, EventArgs e)

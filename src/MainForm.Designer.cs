@@ -1209,6 +1209,8 @@ namespace DanovaEvidenceProNeplatce
       // 
       this.bsVydaneFakturyRozpis.DataSource = typeof(DanovaEvidenceProNeplatce.MyDb.VydanaRozpis);
       this.bsVydaneFakturyRozpis.CurrentItemChanged += new EventHandler(this.bsVydaneFakturyRozpis_CurrentItemChanged);
+      this.bsVydaneFakturyRozpis.PositionChanged += new EventHandler(this.bsVydaneFakturyRozpis_PositionChanged);
+      this.bsVydaneFakturyRozpis.ListChanged += new ListChangedEventHandler(this.bsVydaneFakturyRozpis_PositionChanged);
       // 
       // dgvVydanaRozpis
       // 

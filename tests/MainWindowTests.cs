@@ -140,11 +140,13 @@ namespace Tests
         UI.Get<TabControl>(form, "tabControlBase").SelectedTab = UI.Get<TabPage>(form, "tabPageVydane");
         UI.Get<TabControl>(form, "tabControlVydane").SelectedTab = UI.Get<TabPage>(form, "tabPageVydaneKarta");
         DataGridView grid = UI.Get<DataGridView>(form, "dgvVydanaRozpis");
+        ToolStripButton add = UI.Get<ToolStripButton>(form, "bnVydaneRozpisAddNewItem");
         grid.CurrentCell = grid.Rows[2].Cells[0];
+        Assert.False(add.Enabled);
         UI.Get<ToolStripButton>(form, "bindingNavigatorMoveNextItem").PerformClick();
         Assert.Equal(2, grid.Rows.Count);
         Assert.Equal("B2", grid.Rows[1].Cells[0].Value);
-        Assert.False(UI.Get<ToolStripButton>(form, "bnVydaneRozpisAddNewItem").Enabled);
+        Assert.False(add.Enabled);
       }
     }
 

@@ -135,9 +135,9 @@ namespace DanovaEvidenceProNeplatce
         private void bindingNavigatorDuplicite_Click(object sender, EventArgs e)
         {
             initializingFormData = true;
-            // The copy receives Vydana.Count + 1, so with 12 stored invoices it gets 13.
+            // The copy is numbered one past the highest number, as a new invoice.
             // initializingFormData brackets the programmatic add and move.
-            MyDb.VydanaFaktura vydanaFaktura = (MyDb.VydanaFaktura)((MyDb.VydanaFaktura)bsVydaneFaktury.Current).Clone(MyDb.FileDatabase.Vydana.Count + 1);
+            MyDb.VydanaFaktura vydanaFaktura = (MyDb.VydanaFaktura)((MyDb.VydanaFaktura)bsVydaneFaktury.Current).Clone(MyDb.AFaktura.nextNumber(MyDb.FileDatabase.Vydana));
             bsVydaneFaktury.Add(vydanaFaktura);
             // Count - 1 is the appended copy, which becomes current.
             bsVydaneFaktury.Position = bsVydaneFaktury.Count - 1;
@@ -238,7 +238,7 @@ namespace DanovaEvidenceProNeplatce
             }
             // The border is inset by one pixel so its right and bottom edges fall inside the
             // panel.
-            graphics.DrawRectangle(new Pen(new SolidBrush(Color.Black)), new Rectangle(0, 0, pFirmLogo.Width - 1, pFirmLogo.Height - 1));
+            graphics.DrawRectangle(Pens.Black, new Rectangle(0, 0, pFirmLogo.Width - 1, pFirmLogo.Height - 1));
             graphics.Dispose();
         }
 
@@ -335,8 +335,8 @@ namespace DanovaEvidenceProNeplatce
 
         private void bsPrijata_AddingNew(object sender, AddingNewEventArgs e)
         {
-            // A new received invoice is built with Prijata.Count + 1, so 7 stored invoices give 8.
-            e.NewObject = new MyDb.PrijataFaktura(MyDb.FileDatabase.Prijata.Count + 1);
+            // A new received invoice is numbered one past the highest number, as an issued one.
+            e.NewObject = new MyDb.PrijataFaktura(MyDb.AFaktura.nextNumber(MyDb.FileDatabase.Prijata));
         }
 
         private void bsPrijata_PositionChanged(object sender, EventArgs e)
@@ -462,8 +462,8 @@ namespace DanovaEvidenceProNeplatce
         private void bnPrijataDuplicite_Click(object sender, EventArgs e)
         {
             initializingFormData = true;
-            // The copy receives Prijata.Count + 1, the same rule used for new received invoices.
-            MyDb.PrijataFaktura prijataFaktura = (MyDb.PrijataFaktura)((MyDb.PrijataFaktura)bsPrijata.Current).Clone(MyDb.FileDatabase.Prijata.Count + 1);
+            // The copy is numbered by the same rule as new received invoices.
+            MyDb.PrijataFaktura prijataFaktura = (MyDb.PrijataFaktura)((MyDb.PrijataFaktura)bsPrijata.Current).Clone(MyDb.AFaktura.nextNumber(MyDb.FileDatabase.Prijata));
             bsPrijata.Add(prijataFaktura);
             bsPrijata.Position = bsPrijata.Count - 1;
             initializingFormData = false;

@@ -101,7 +101,9 @@ namespace DanovaEvidenceProNeplatce {
         }
 
         private void dtpVydanaVystavena_ValueChanged(object sender, EventArgs e) {
-            if (!initializingFormData && bsVydaneFaktury.Current != null) {
+            // The picker is enabled only on the card being edited; while it is off, a new value is
+            // the binding showing another invoice, whose own dates stay.
+            if (!initializingFormData && dtpVydanaVystavena.Enabled && bsVydaneFaktury.Current != null) {
                 VydanaFaktura faktura = (VydanaFaktura)bsVydaneFaktury.Current;
                 // Changing the issue date always resets the sent date to the same day and the due
                 // date to 14 days later. This overwrites any manual values, e.g. issued on the 1st
@@ -112,7 +114,7 @@ namespace DanovaEvidenceProNeplatce {
         }
 
         private void dtpPrijataDoslaDne_ValueChanged(object sender, EventArgs e) {
-            if (!initializingFormData && bsPrijata.Current != null) {
+            if (!initializingFormData && dtpPrijataDoslaDne.Enabled && bsPrijata.Current != null) {
                 PrijataFaktura faktura = (PrijataFaktura)bsPrijata.Current;
                 dtpPrijataSplatna.Value = faktura.Splatna = dtpPrijataDoslaDne.Value.AddDays(14d);
             }
@@ -260,7 +262,9 @@ namespace DanovaEvidenceProNeplatce {
                     FileDatabase.saveCurrentFirmAndYear();
                     MessageBox.Show(this, "Creating firm backup has failed!", "Fatal error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
+                initializingFormData = true;
                 refreshFirmAndPeriod();
+                initializingFormData = false;
                 Settings.Default.lastBackUpDirectory = dialog.SelectedPath;
                 Settings.Default.Save();
             }

@@ -460,7 +460,9 @@ namespace DanovaEvidenceProNeplatce
                     detail.GetFirmData(FileDatabase.CurrentFirm);
 
                     FileDatabase.updateCurrentFirm();
+                    initializingFormData = true;
                     refreshFirmAndPeriod();
+                    initializingFormData = false;
                 }
 
             }
@@ -483,12 +485,12 @@ namespace DanovaEvidenceProNeplatce
         }
 
         /// <summary>
-        /// A new issued invoice is numbered one past the current count. With 12 invoices in the
-        /// list, the new one gets 13.
+        /// A new issued invoice is numbered one past the highest number in the list. With 12
+        /// invoices numbered up to 13, the new one gets 14.
         /// </summary>
         private void bsVydaneFaktury_AddingNew(object sender, System.ComponentModel.AddingNewEventArgs e)
         {
-            e.NewObject = new VydanaFaktura(FileDatabase.Vydana.Count + 1);
+            e.NewObject = new VydanaFaktura(AFaktura.nextNumber(FileDatabase.Vydana));
         }
 
         /// <summary>

@@ -168,6 +168,48 @@ namespace Tests
       AssertPrintsWithDemoMark(item.OnPrintVydana);
     }
 
+    private static Bitmap Tall(Color colour)
+    {
+      Bitmap image = new Bitmap(20, 100);
+      using (Graphics g = Graphics.FromImage(image)) g.Clear(colour);
+      // The top-left pixel is the transparent key.
+      image.SetPixel(0, 0, Color.White);
+      return image;
+    }
+
+    /// <summary>
+    /// Height over width of the area that the colour covers on the page.
+    /// </summary>
+    private static float Tallness(Bitmap page, Color colour)
+    {
+      int left = page.Width, right = 0, top = page.Height, bottom = 0;
+      for (int x = 0; x < page.Width; x++)
+        for (int y = 0; y < page.Height; y++)
+          if (page.GetPixel(x, y).ToArgb() == colour.ToArgb())
+          {
+            left = Math.Min(left, x); right = Math.Max(right, x);
+            top = Math.Min(top, y); bottom = Math.Max(bottom, y);
+          }
+      return (bottom - top + 1f) / (right - left + 1f);
+    }
+
+    [Fact]
+    public void TallLogoAndSignatureKeepTheirProportionsInPrint()
+    {
+      TestData.OpenNewFirm("Logo", 2025);
+      FileDatabase.Logo = Tall(Color.Blue);
+      FileDatabase.Podpis = Tall(Color.Lime);
+      VydanaFaktura faktura = new VydanaFaktura(1);
+      foreach (PrintPageEventHandler handler in new PrintPageEventHandler[] { faktura.OnPrintVydana, faktura.OnPrintVydanaDodaciList })
+        using (Bitmap page = new Bitmap(850, 1100))
+        {
+          handler(null, new PrintPageEventArgs(Graphics.FromImage(page), new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null));
+          Assert.InRange(Tallness(page, Color.Blue), 4f, 6f);
+          Assert.InRange(Tallness(page, Color.Lime), 4f, 6f);
+        }
+      FileDatabase.Logo = FileDatabase.Podpis = null;
+    }
+
     [Fact]
     public void WrongLicenceIsRefusedAndNoYearIsListed()
     {

@@ -40,17 +40,21 @@ namespace Tests
     public void AddedIssuedInvoiceIsNumberedEditedAndConfirmed()
     {
       TestData.OpenNewFirm("Vydané", 2025);
-      FileDatabase.Vydana.Add(new VydanaFaktura(1));
+      // The second of three invoices was deleted.
+      FileDatabase.Vydana.AddAll(new[] { new VydanaFaktura(1), new VydanaFaktura(3) });
       using (MainForm form = UI.OpenMainForm())
       {
         TabControl tabs = UI.Get<TabControl>(form, "tabControlBase");
         tabs.SelectedTab = UI.Get<TabPage>(form, "tabPageVydane");
         UI.Get<ToolStripButton>(form, "bindingNavigatorAddNewItem").PerformClick();
-        Assert.Equal(2, FileDatabase.Vydana.Count);
-        Assert.Equal("FV25000002", UI.Get<TextBox>(form, "txtVydanaID").Text);
+        Assert.Equal(3, FileDatabase.Vydana.Count);
+        Assert.Equal("FV25000004", UI.Get<TextBox>(form, "txtVydanaID").Text);
         Assert.Same(UI.Get<TabPage>(form, "tabPageVydaneKarta"), UI.Get<TabControl>(form, "tabControlVydane").SelectedTab);
         TextBox firma = UI.Get<TextBox>(form, "txtVydanaFirma1");
         Assert.False(firma.ReadOnly);
+        UI.Get<DateTimePicker>(form, "dtpVydanaVystavena").Value = new DateTime(2025, 3, 1);
+        Assert.Equal(new DateTime(2025, 3, 1), FileDatabase.Vydana[2].Odeslana);
+        Assert.Equal(new DateTime(2025, 3, 15), FileDatabase.Vydana[2].Splatna);
 
         tabs.SelectedTab = UI.Get<TabPage>(form, "tabPageFirm");
         Assert.Same(UI.Get<TabPage>(form, "tabPageVydane"), tabs.SelectedTab);
@@ -58,7 +62,7 @@ namespace Tests
         firma.Text = "Odběratel";
         UI.Get<ToolStripButton>(form, "bindingNavigatorComfirm").PerformClick();
         Assert.True(firma.ReadOnly);
-        Assert.Equal("Odběratel", FileDatabase.Vydana[1].Firma1);
+        Assert.Equal("Odběratel", FileDatabase.Vydana[2].Firma1);
         tabs.SelectedTab = UI.Get<TabPage>(form, "tabPageFirm");
         Assert.Same(UI.Get<TabPage>(form, "tabPageFirm"), tabs.SelectedTab);
       }
@@ -91,10 +95,11 @@ namespace Tests
     public void ReceivedInvoiceAndJournalEntryAreAddedForEditing()
     {
       TestData.OpenNewFirm("Přijaté", 2025);
+      FileDatabase.Prijata.Add(new PrijataFaktura(2));
       using (MainForm form = UI.OpenMainForm())
       {
         UI.Get<ToolStripButton>(form, "bnPrijataAddNewItem").PerformClick();
-        Assert.Equal("FP25000001", UI.Get<TextBox>(form, "txtPrijataID").Text);
+        Assert.Equal("FP25000003", UI.Get<TextBox>(form, "txtPrijataID").Text);
         Assert.False(UI.Get<TextBox>(form, "txtPrijataFirma1").ReadOnly);
         UI.Get<ToolStripButton>(form, "bnPrijataComfirm").PerformClick();
         Assert.True(UI.Get<TextBox>(form, "txtPrijataFirma1").ReadOnly);
@@ -179,15 +184,34 @@ namespace Tests
     public void BackupCopiesTheFirmIntoTheChosenFolder()
     {
       Firm firm = TestData.OpenNewFirm("Záloha", 2025);
-      FileDatabase.Vydana.Add(new VydanaFaktura(1));
+      // The window shows the first invoices, then the second ones: no invoice's dates follow its
+      // issue date there, nor on the backup's reload.
+      VydanaFaktura[] vydane = { new VydanaFaktura(1), new VydanaFaktura(2) };
+      PrijataFaktura[] prijate = { new PrijataFaktura(1), new PrijataFaktura(2) };
+      for (int i = 0; i < 2; i++)
+      {
+        vydane[i].Vystavena = prijate[i].DoslaDne = new DateTime(2025, 3 + i, 1);
+        vydane[i].Odeslana = new DateTime(2025, 3 + i, 5);
+        vydane[i].Splatna = prijate[i].Splatna = new DateTime(2025, 3 + i, 30);
+      }
+      FileDatabase.Vydana.AddAll(vydane);
+      FileDatabase.Prijata.AddAll(prijate);
       FileDatabase.saveCurrentFirmAndYear();
       string chosen = Directory.CreateDirectory("zalohy").FullName;
       Settings.Default.lastBackUpDirectory = chosen;
       using (MainForm form = UI.OpenMainForm())
       {
+        UI.Get<BindingSource>(form, "bsVydaneFaktury").Position = 1;
+        UI.Get<BindingSource>(form, "bsPrijata").Position = 1;
         UI.Answering(DialogResult.OK, () => UI.Call(form, "btnFirmBackUp_Click"));
         Assert.True(File.Exists(Path.Combine(chosen, firm.DirName, "2025", "vydane.xml")));
         Assert.Equal("Poslední záloha: " + DateTime.Now.ToString("yyyy-MM-dd"), UI.Get<Button>(form, "btnFirmBackUp").Text);
+        for (int i = 0; i < 2; i++)
+        {
+          Assert.Equal(new DateTime(2025, 3 + i, 5), vydane[i].Odeslana);
+          Assert.Equal(new DateTime(2025, 3 + i, 30), vydane[i].Splatna);
+          Assert.Equal(new DateTime(2025, 3 + i, 30), prijate[i].Splatna);
+        }
       }
     }
 

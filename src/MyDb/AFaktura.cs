@@ -29,6 +29,20 @@ namespace DanovaEvidenceProNeplatce.MyDb
       set { id = value; }
     }
 
+    /// <summary>
+    /// One past the highest number in the list, so that after a deletion a new number never repeats
+    /// one still in the list: "FV25000001" and "FV25000003" give 4.
+    /// </summary>
+    public static int nextNumber(IEnumerable<AFaktura> faktury)
+    {
+      int number = 0;
+      foreach (AFaktura faktura in faktury)
+      {
+        number = Math.Max(number, int.Parse(faktura.ID.Substring(4)));
+      }
+      return number + 1;
+    }
+
     public void addDenikItem(DenikItem item)
     {
       denikItems.Add(item);

@@ -337,6 +337,12 @@ namespace DanovaEvidenceProNeplatce.MyDb
 
       DemoPrinter.OnPrint(obj, a);
 
+      fontNormal.Dispose();
+      fontBold.Dispose();
+      fontTiny.Dispose();
+      brush.Dispose();
+      pen.Dispose();
+      penThick.Dispose();
       g.Dispose();
     }
 

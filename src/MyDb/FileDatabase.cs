@@ -84,7 +84,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
             logInfo("FileDatabase.readFirmData dir:"+firm.DirName);
 
             // Logo and Podpis are cleared here and not above, so with a null firm the previous
-            // images stay in place.
+            // images stay in place. The previous images are released first, which frees their
+            // files.
+            if (Logo != null) Logo.Dispose();
+            if (Podpis != null) Podpis.Dispose();
             Logo = null;
             Podpis = null;
 
@@ -131,11 +134,12 @@ namespace DanovaEvidenceProNeplatce.MyDb
             { 
                 try
                 {
-                    // If Deserialize throws, Close is skipped and the stream is left open until it
-                    // is finalized.
-                    FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-                    ciselnikList = (List<CiselnikItem>)CiselnikItem.SerializerObj.Deserialize(file);
-                    file.Close();
+                    // The stream is closed also when Deserialize throws, so the file can be saved
+                    // again.
+                    using (FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        ciselnikList = (List<CiselnikItem>)CiselnikItem.SerializerObj.Deserialize(file);
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -185,9 +189,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
             {
                 try
                 {
-                    FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-                    Adresar.AddAll((List<AdresarItem>)AdresarItem.SerializerObj.Deserialize(file));
-                    file.Close();
+                    using (FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        Adresar.AddAll((List<AdresarItem>)AdresarItem.SerializerObj.Deserialize(file));
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -218,9 +223,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
             {
                 try
                 {
-                    FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-                    Vydana.AddAll((List<VydanaFaktura>)VydanaFaktura.SerializerObj.Deserialize(file));
-                    file.Close();
+                    using (FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        Vydana.AddAll((List<VydanaFaktura>)VydanaFaktura.SerializerObj.Deserialize(file));
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -238,9 +244,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
             {
                 try
                 {
-                    FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-                    Prijata.AddAll((List<PrijataFaktura>)PrijataFaktura.SerializerObj.Deserialize(file));
-                    file.Close();
+                    using (FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        Prijata.AddAll((List<PrijataFaktura>)PrijataFaktura.SerializerObj.Deserialize(file));
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -258,9 +265,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
             {
                 try
                 {
-                    FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-                    Denik.AddAll((List<DenikItem>)DenikItem.SerializerObj.Deserialize(file));
-                    file.Close();
+                    using (FileStream file = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        Denik.AddAll((List<DenikItem>)DenikItem.SerializerObj.Deserialize(file));
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -299,9 +307,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
             TextWriter file;
             try
             {
-                file = new StreamWriter(fileName);
-                CiselnikItem.SerializerObj.Serialize(file, ciselnik.Values.ToList());
-                file.Close();
+                using (file = new StreamWriter(fileName))
+                {
+                    CiselnikItem.SerializerObj.Serialize(file, ciselnik.Values.ToList());
+                }
             }
             catch (Exception ex)
             {
@@ -311,9 +320,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
             fileName = Path.Combine(firm.DirName, "adresar.xml");
             try
             {
-                file = new StreamWriter(fileName);
-                AdresarItem.SerializerObj.Serialize(file, Adresar.ToList());
-                file.Close();
+                using (file = new StreamWriter(fileName))
+                {
+                    AdresarItem.SerializerObj.Serialize(file, Adresar.ToList());
+                }
             }
             catch (Exception ex)
             {
@@ -341,9 +351,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
 
             try
             {
-                file = new StreamWriter(fileName);
-                VydanaFaktura.SerializerObj.Serialize(file, Vydana.ToList());
-                file.Close();
+                using (file = new StreamWriter(fileName))
+                {
+                    VydanaFaktura.SerializerObj.Serialize(file, Vydana.ToList());
+                }
             }
             catch (Exception ex)
             {
@@ -354,9 +365,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
 
             try
             {
-                file = new StreamWriter(fileName);
-                PrijataFaktura.SerializerObj.Serialize(file, Prijata.ToList());
-                file.Close();
+                using (file = new StreamWriter(fileName))
+                {
+                    PrijataFaktura.SerializerObj.Serialize(file, Prijata.ToList());
+                }
             }
             catch (Exception ex)
             {
@@ -367,9 +379,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
 
             try
             {
-                file = new StreamWriter(fileName);
-                DenikItem.SerializerObj.Serialize(file, Denik.ToList());
-                file.Close();
+                using (file = new StreamWriter(fileName))
+                {
+                    DenikItem.SerializerObj.Serialize(file, Denik.ToList());
+                }
             }
             catch (Exception ex)
             {
@@ -402,6 +415,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                     logoAttributes = new ImageAttributes();
                     Bitmap bitmap = new Bitmap(logo);
                     Color color = bitmap.GetPixel(0,0);
+                    bitmap.Dispose();
                     logoAttributes.SetColorKey(color, color);
 
 
@@ -434,6 +448,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                     podpisAttributes = new ImageAttributes();
                     Bitmap bitmap = new Bitmap(podpis);
                     Color color = bitmap.GetPixel(0, 0);
+                    bitmap.Dispose();
                     podpisAttributes.SetColorKey(color, color);
 
 
@@ -545,9 +560,11 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 {
                     logInfo(string.Format("Reading firms directory {0} ...", dir));
 
-                    FileStream file = new FileStream(Path.Combine(dir, Firm.DataFile), FileMode.Open, FileAccess.Read, FileShare.Read);
-                    Firm firm = (Firm)Firm.SerializerObj.Deserialize(file);
-                    file.Close();
+                    Firm firm;
+                    using (FileStream file = new FileStream(Path.Combine(dir, Firm.DataFile), FileMode.Open, FileAccess.Read, FileShare.Read))
+                    {
+                        firm = (Firm)Firm.SerializerObj.Deserialize(file);
+                    }
 
                     // DirName is set from the actual folder, not trusted from the file, so a moved
                     // or copied folder still loads from its own location.

@@ -19,7 +19,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
     /// </summary>
     private PrijataFaktura()
     {
-      DoslaDne = new DateTime(FileDatabase.CurrentYear, DateTime.Now.Month, DateTime.Now.Day);
+      DoslaDne = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddYears(FileDatabase.CurrentYear - DateTime.Now.Year);
       Splatna = DoslaDne.AddDays(14);
     }
 

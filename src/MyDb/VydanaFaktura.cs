@@ -26,20 +26,20 @@ namespace DanovaEvidenceProNeplatce.MyDb
         private VydanaFaktura()
         {
             // Dates take the month and day of today but the year of the open database, so working
-            // in an earlier year's records gives dates inside that year; 29 February fails in a
-            // non-leap CurrentYear.
-            Vystavena = new DateTime(FileDatabase.CurrentYear, DateTime.Now.Month, DateTime.Now.Day);
-            Odeslana = new DateTime(FileDatabase.CurrentYear, DateTime.Now.Month, DateTime.Now.Day);
+            // in an earlier year's records gives dates inside that year; 29 February becomes the
+            // 28th in a non-leap CurrentYear.
+            Vystavena = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddYears(FileDatabase.CurrentYear - DateTime.Now.Year);
+            Odeslana = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddYears(FileDatabase.CurrentYear - DateTime.Now.Year);
             // Payment falls due 14 days after issue by default, e.g. issued 24.01. gives due
             // 07.02.
-            Splatna = new DateTime(FileDatabase.CurrentYear, DateTime.Now.Month, DateTime.Now.Day).AddDays(14);
+            Splatna = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddYears(FileDatabase.CurrentYear - DateTime.Now.Year).AddDays(14);
         }
 
         public VydanaFaktura(int id)
         {
-            Vystavena = new DateTime(FileDatabase.CurrentYear, DateTime.Now.Month, DateTime.Now.Day);
-            Odeslana = new DateTime(FileDatabase.CurrentYear, DateTime.Now.Month, DateTime.Now.Day);
-            Splatna = new DateTime(FileDatabase.CurrentYear, DateTime.Now.Month, DateTime.Now.Day).AddDays(14);
+            Vystavena = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddYears(FileDatabase.CurrentYear - DateTime.Now.Year);
+            Odeslana = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddYears(FileDatabase.CurrentYear - DateTime.Now.Year);
+            Splatna = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddYears(FileDatabase.CurrentYear - DateTime.Now.Year).AddDays(14);
             this.id = id.ToString();
             // The number is built as prefix, two-digit year, zero padding and the id, e.g. year
             // 2014 and id 123 give "FV14" + idStrings with its first three characters cut off +
@@ -245,7 +245,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 }
                 else
                 {
-                    sizeLogo = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(sizeTit1.Width * ratiowidth / ratio), (int)(ratioMax));
+                    sizeLogo = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(ratioMax * ratio), (int)(ratioMax));
                 }
                 g.DrawImage(logo, sizeLogo, 0, 0, logo.Width, logo.Height, GraphicsUnit.Pixel, FileDatabase.LogoAttributes);
             }
@@ -504,7 +504,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 }
                 else
                 {
-                    sizeLogo = new Rectangle((int)p.X, (int)p.Y, (int)(size.Width * ratiowidth / ratio), (int)(ratioMax));
+                    sizeLogo = new Rectangle((int)p.X, (int)p.Y, (int)(ratioMax * ratio), (int)(ratioMax));
                 }
                 g.DrawImage(podpis, sizeLogo, 0, 0, podpis.Width, podpis.Height, GraphicsUnit.Pixel, FileDatabase.PodpisAttributes);
             }
@@ -518,10 +518,15 @@ namespace DanovaEvidenceProNeplatce.MyDb
             // DemoPrinter draws on the same page last, so its output sits on top of the invoice.
             DemoPrinter.OnPrint(obj, e);
 
-
-
-            // Disposing the Graphics ends drawing on this page; the fonts, brush and pens made
-            // here are never disposed.
+            // The fonts, brush, pens and path made here are released; disposing the Graphics ends
+            // drawing on this page.
+            fontsans.Dispose();
+            fontserif.Dispose();
+            fontsansmini.Dispose();
+            brush.Dispose();
+            pen.Dispose();
+            pen2.Dispose();
+            path.Dispose();
             g.Dispose();
         }
 
@@ -578,7 +583,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 }
                 else
                 {
-                    sizeLogo = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(sizeTit1.Width * ratiowidth / ratio), (int)(ratioMax));
+                    sizeLogo = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(ratioMax * ratio), (int)(ratioMax));
                 }
                 g.DrawImage(logo, sizeLogo, 0, 0, logo.Width, logo.Height, GraphicsUnit.Pixel, FileDatabase.LogoAttributes);
             }
@@ -748,7 +753,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 }
                 else
                 {
-                    sizeLogo = new Rectangle((int)p.X, (int)p.Y, (int)(size.Width * ratiowidth / ratio), (int)(ratioMax));
+                    sizeLogo = new Rectangle((int)p.X, (int)p.Y, (int)(ratioMax * ratio), (int)(ratioMax));
                 }
                 g.DrawImage(podpis, sizeLogo, 0, 0, podpis.Width, podpis.Height, GraphicsUnit.Pixel, FileDatabase.PodpisAttributes);
             }
@@ -759,6 +764,13 @@ namespace DanovaEvidenceProNeplatce.MyDb
             g.DrawString(str, fontsansmini, brush, middle_x - size.Width / 2, r.Bottom);
 
             DemoPrinter.OnPrint(obj, e);
+            fontsans.Dispose();
+            fontserif.Dispose();
+            fontsansmini.Dispose();
+            brush.Dispose();
+            pen.Dispose();
+            pen2.Dispose();
+            path.Dispose();
             g.Dispose();
         }
     }

@@ -208,7 +208,7 @@ namespace DanovaEvidenceProNeplatce
       this.Name = "LicenseForm";
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
       this.Text = "Nová lience";
-      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FirmDetail_FormClosing);
+      this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LicenseForm_FormClosing);
       ((System.ComponentModel.ISupportInitialize)(this.dtpYear)).EndInit();
       this.ResumeLayout(false);
       this.PerformLayout();

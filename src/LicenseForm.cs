@@ -27,7 +27,7 @@ namespace DanovaEvidenceProNeplatce
       DialogResult = System.Windows.Forms.DialogResult.OK;
     }
 
-    private void FirmDetail_FormClosing(object sender, FormClosingEventArgs e)
+    private void LicenseForm_FormClosing(object sender, FormClosingEventArgs e)
     {
       if (vetoClosing)
       {

@@ -1839,7 +1839,7 @@ namespace DanovaEvidenceProNeplatce
       // 
       this.bnDenikPrehled.DisplayStyle = ToolStripItemDisplayStyle.Text;
       this.bnDenikPrehled.Text = "Přehled";
-      this.bnDenikPrehled.Click += new EventHandler(this.toolStripButton1_Click);
+      this.bnDenikPrehled.Click += new EventHandler(this.bnDenikPrehled_Click);
       // 
       // bsDenik
       // 

@@ -20,11 +20,11 @@ namespace DanovaEvidenceProNeplatce {
             document.PrinterSettings = dialog.PrinterSettings;
             DenikItem item = (DenikItem)bsDenik.Current;
             document.DocumentName = (item.Rada == DenikItemType.PP ? "Prijmovy_" : "Vydajovy_") + item.Doklad;
-            document.PrintPage += MyDb.Print.BitmapPrinter.Wrap(new PrintPageEventHandler(item.OnPrintVydana));
+            document.PrintPage += MyDb.Print.BitmapPrinter.Wrap(new PrintPageEventHandler(item.OnPrintDoklad));
             document.Print();
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e) {
+        private void bnDenikPrehled_Click(object sender, EventArgs e) {
             DenikPrehled prehled = new DenikPrehled();
             prehled.ShowDialog();
         }

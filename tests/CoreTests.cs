@@ -165,7 +165,7 @@ namespace Tests
       AssertPrintsWithDemoMark(faktura.OnPrintVydanaDodaciList);
       AssertPrintsWithDemoMark(new VydanaFaktura(1).OnPrintVydana);
       DenikItem item = new DenikItem(FileDatabase.Denik) { Castka = 120m, Text = "Nákup" };
-      AssertPrintsWithDemoMark(item.OnPrintVydana);
+      AssertPrintsWithDemoMark(item.OnPrintDoklad);
     }
 
     private static Bitmap Tall(Color colour)

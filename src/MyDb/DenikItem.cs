@@ -168,7 +168,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
     /// <summary>
     /// Draws the cash voucher in the top half of the page, scaled from the margins.
     /// </summary>
-    public void OnPrintVydana(object obj, PrintPageEventArgs a)
+    public void OnPrintDoklad(object obj, PrintPageEventArgs a)
     {
       Graphics g = a.Graphics;
 

@@ -180,8 +180,9 @@ namespace DanovaEvidenceProNeplatce
 
         private void dgvVydana_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            // Column 7 is read as a long? paid-amount value. Null gives a LemonChiffon background,
-            // a value above 0 gives Pink, and 0 or a negative value keeps the default colour.
+            // Column 7 is read as a long? count of days late (Prodleni). Null gives a LemonChiffon
+            // background, a value above 0 gives Pink, and 0 or a negative value keeps the default
+            // colour.
             if (e.ColumnIndex == 7 && e.RowIndex >= 0)
             {
                 object value = dgvVydana.Rows[e.RowIndex].Cells[7].Value;
@@ -190,8 +191,8 @@ namespace DanovaEvidenceProNeplatce
                 {
                     // The cast needs the cell value boxed as a long. Any other numeric type throws
                     // InvalidCastException.
-                    long? uhrazeno = (long?)value;
-                    if (uhrazeno > 0 && uhrazeno != null) e.CellStyle.BackColor = Color.Pink;
+                    long? prodleni = (long?)value;
+                    if (prodleni > 0 && prodleni != null) e.CellStyle.BackColor = Color.Pink;
                 }
             }
         }
@@ -676,11 +677,11 @@ namespace DanovaEvidenceProNeplatce
             if (sender is TextBox && !((TextBox)sender).ReadOnly)
                 if (e.KeyCode == Keys.F1)
                 {
-                    // If the amount text does not parse, TryParse leaves 0 in cisObj, and that is
+                    // If the amount text does not parse, TryParse leaves 0 in castka, and that is
                     // what goes to the search.
-                    decimal cisObj = 0;
-                    decimal.TryParse(txtDenikCastka.Text, out cisObj);
-                    FakturaSearch fakturaSearch = new FakturaSearch(cisObj);
+                    decimal castka = 0;
+                    decimal.TryParse(txtDenikCastka.Text, out castka);
+                    FakturaSearch fakturaSearch = new FakturaSearch(castka);
                     if (fakturaSearch.ShowDialog() == DialogResult.OK)
                     {
                         Object faktura = fakturaSearch.getFaktura();

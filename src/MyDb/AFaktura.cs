@@ -7,7 +7,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
   [Serializable]
   public abstract class AFaktura
   {
-    public const string idStrings = "000000";
+    public const string idPadding = "000000";
 
     /// <summary>
     /// Payment links are not stored; they are rebuilt when each DenikItem sets Faktura.

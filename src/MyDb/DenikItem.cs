@@ -206,13 +206,13 @@ namespace DanovaEvidenceProNeplatce.MyDb
 
       g.DrawRectangle(Pens.Black, rcBounds.X, rcBounds.Y, rcBounds.Width, rcBounds.Height);
 
-      string firmTitle = Rada == DenikItemType.PP ? "PŘÍJEMCE" : "DODAVATEL";
-      SizeF headerSize = g.MeasureString(firmTitle, fontNormal);
-      g.DrawString(firmTitle, fontNormal, brush, t);
+      string str = Rada == DenikItemType.PP ? "PŘÍJEMCE" : "DODAVATEL";
+      SizeF headerSize = g.MeasureString(str, fontNormal);
+      g.DrawString(str, fontNormal, brush, t);
       Firm firm = FileDatabase.CurrentFirm;
       t.X += hSpace + headerSize.Width;
-      firmTitle = firm != null ? firm.Name : "(Název firmy)";
-      g.DrawString(firmTitle, fontBold, brush, t);
+      str = firm != null ? firm.Name : "(Název firmy)";
+      g.DrawString(str, fontBold, brush, t);
       t.Y += fontBoldHeight + hSpace;
 
       Image logo = FileDatabase.Logo;
@@ -223,17 +223,17 @@ namespace DanovaEvidenceProNeplatce.MyDb
         float ratio = ((float)logo.Width) / logo.Height;
         float printHeight = 3 * (fontNormalHeight + hSpace);
         float requestRatio = headerSize.Width / printHeight;
-        Rectangle rText;
+        Rectangle logoRect;
         if (ratio > requestRatio)
         {
-          rText = new Rectangle((int)(rcBounds.X + hSpace), (int)t.Y, (int)headerSize.Width, (int)(printHeight * requestRatio / ratio));
+          logoRect = new Rectangle((int)(rcBounds.X + hSpace), (int)t.Y, (int)headerSize.Width, (int)(printHeight * requestRatio / ratio));
         }
         else
         {
-          rText = new Rectangle((int)(rcBounds.X + hSpace), (int)t.Y, (int)(headerSize.Width * ratio / requestRatio), (int)printHeight);
+          logoRect = new Rectangle((int)(rcBounds.X + hSpace), (int)t.Y, (int)(headerSize.Width * ratio / requestRatio), (int)printHeight);
         }
 
-        g.DrawImage(logo, rText, 0, 0, logo.Width, logo.Height, GraphicsUnit.Pixel, FileDatabase.LogoAttributes);
+        g.DrawImage(logo, logoRect, 0, 0, logo.Width, logo.Height, GraphicsUnit.Pixel, FileDatabase.LogoAttributes);
       }
 
       // Four rows are always reserved, so shorter addresses leave blank rows and lines past the
@@ -246,58 +246,58 @@ namespace DanovaEvidenceProNeplatce.MyDb
         t.Y += hSpace + fontNormalHeight;
       }
 
-      firmTitle = firm != null ? firm.IC + " / " + firm.DIC : "(IČ) / (DIČ)";
-      g.DrawString(firmTitle, fontNormal, brush, t);
+      str = firm != null ? firm.IC + " / " + firm.DIC : "(IČ) / (DIČ)";
+      g.DrawString(str, fontNormal, brush, t);
       g.DrawString("IČ / DIČ", fontNormal, brush, new PointF(rcBounds.X + hSpace, t.Y));
       t.Y += hSpace + fontNormalHeight;
 
-      firmTitle = firm != null ? firm.Telephone + ", " + firm.Fax : "(telefon), (fax)";
-      g.DrawString(firmTitle, fontTiny, brush, t);
+      str = firm != null ? firm.Telephone + ", " + firm.Fax : "(telefon), (fax)";
+      g.DrawString(str, fontTiny, brush, t);
       g.DrawString("Tel., fax", fontTiny, brush, new PointF(rcBounds.X + hSpace, t.Y));
       t.Y += hSpace + fontTinyHeight;
 
-      firmTitle = firm != null ? firm.Email + ", " + firm.Web : "(e-mail), (web)";
-      g.DrawString(firmTitle, fontTiny, brush, t);
+      str = firm != null ? firm.Email + ", " + firm.Web : "(e-mail), (web)";
+      g.DrawString(str, fontTiny, brush, t);
       g.DrawString("e-mail, web", fontTiny, brush, new PointF(rcBounds.X + hSpace, t.Y));
 
       // Marks where the left column ends; t.Y is then reused for the right column.
       float bottomHeight = t.Y + fontTinyHeight + hSpace;
 
-      firmTitle = Rada == DenikItemType.PP ? "PŘÍJMOVÝ" : "VÝDAJOVÝ";
-      SizeF firmSize = g.MeasureString(firmTitle, fontBold);
-      g.DrawString(firmTitle, fontBold, brush, rcBounds.Right - firmSize.Width - hSpace, rcBounds.Y + hSpace);
+      str = Rada == DenikItemType.PP ? "PŘÍJMOVÝ" : "VÝDAJOVÝ";
+      SizeF size = g.MeasureString(str, fontBold);
+      g.DrawString(str, fontBold, brush, rcBounds.Right - size.Width - hSpace, rcBounds.Y + hSpace);
       t.Y = rcBounds.Y + hSpace + fontBoldHeight + hSpace;
 
       g.DrawString("Pokladní doklad č.:", fontNormal, brush,
         new PointF(halfWidth + halfWidth / 3, t.Y));
-      firmTitle = (Rada == DenikItemType.PP ? "PP_" : "PV_") + Doklad;
-      g.DrawString(firmTitle, fontNormal, brush,
+      str = (Rada == DenikItemType.PP ? "PP_" : "PV_") + Doklad;
+      g.DrawString(str, fontNormal, brush,
         new PointF(halfWidth + halfWidth / 3 + halfWidth / 4, t.Y));
       t.Y += fontNormalHeight + hSpace;
 
       g.DrawString("Ze dne: ", fontNormal, brush,
         new PointF(halfWidth + halfWidth / 3, t.Y));
-      firmTitle = Den.ToString("dd.MM.yyyy");
-      g.DrawString(firmTitle, fontNormal, brush,
+      str = Den.ToString("dd.MM.yyyy");
+      g.DrawString(str, fontNormal, brush,
         new PointF(halfWidth + halfWidth / 3 + halfWidth / 4, t.Y));
 
       t.Y = bottomHeight + hSpace;
       g.DrawLine(pen, new PointF(rcBounds.X, t.Y), new PointF(rcBounds.Right, t.Y));
       t.Y += hSpace;
 
-      firmTitle = Rada == DenikItemType.PP ? "Přijato" : "Vyplaceno";
-      g.DrawString(firmTitle, fontNormal, brush, new PointF(rcBounds.X + hSpace, t.Y));
+      str = Rada == DenikItemType.PP ? "Přijato" : "Vyplaceno";
+      g.DrawString(str, fontNormal, brush, new PointF(rcBounds.X + hSpace, t.Y));
       t.Y += hSpace + fontNormalHeight;
 
-      firmTitle = Rada == DenikItemType.PP ? "(od)" : "(komu)";
-      g.DrawString(firmTitle, fontNormal, brush, new PointF(rcBounds.X + hSpace, t.Y));
+      str = Rada == DenikItemType.PP ? "(od)" : "(komu)";
+      g.DrawString(str, fontNormal, brush, new PointF(rcBounds.X + hSpace, t.Y));
 
       // Blank rows left for writing by hand.
       t.Y += hSpace + fontNormalHeight + hSpace + fontNormalHeight;
       t.Y += hSpace + fontNormalHeight;
 
-      firmTitle = Rada == DenikItemType.PP ? "" : "Podpis příjemce";
-      g.DrawString(firmTitle, fontNormal, brush, new PointF(rcBounds.X + hSpace, t.Y));
+      str = Rada == DenikItemType.PP ? "" : "Podpis příjemce";
+      g.DrawString(str, fontNormal, brush, new PointF(rcBounds.X + hSpace, t.Y));
       t.Y += fontNormalHeight + hSpace;
 
       g.DrawLine(pen, new PointF(rcBounds.X, t.Y), new PointF(rcBounds.Right, t.Y));
@@ -310,16 +310,16 @@ namespace DanovaEvidenceProNeplatce.MyDb
       g.DrawString(Text, fontNormal, brush, new PointF(rcBounds.X + hSpace, t.Y));
       // "0,0.00" keeps two integer digits, so 5 prints as 05.00; separators follow the current
       // culture.
-      firmTitle = String.Format("{0:0,0.00} Kč", Castka);
-      g.DrawString(firmTitle, fontNormal, brush, new PointF(halfWidth + halfWidth / 3, t.Y));
+      str = String.Format("{0:0,0.00} Kč", Castka);
+      g.DrawString(str, fontNormal, brush, new PointF(halfWidth + halfWidth / 3, t.Y));
       t.Y += hSpace + fontNormalHeight + hSpace;
 
       g.DrawLine(pen, new PointF(rcBounds.X, t.Y), new PointF(rcBounds.Right, t.Y));
       t.Y += hSpace;
 
       g.DrawString("CELKEM", fontBold, brush, new PointF(rcBounds.X + hSpace, t.Y));
-      firmTitle = String.Format("{0:0,0.00} Kč", Castka);
-      g.DrawString(firmTitle, fontBold, brush, new PointF(halfWidth + halfWidth / 3, t.Y));
+      str = String.Format("{0:0,0.00} Kč", Castka);
+      g.DrawString(str, fontBold, brush, new PointF(halfWidth + halfWidth / 3, t.Y));
       t.Y += fontBoldHeight + hSpace;
 
       g.DrawLine(pen, new PointF(rcBounds.X, t.Y), new PointF(rcBounds.Right, t.Y));
@@ -330,10 +330,10 @@ namespace DanovaEvidenceProNeplatce.MyDb
       g.DrawString("Zaúčtoval", fontNormal, brush, rcBounds.X + tPos + hSpace, t.Y);
       g.DrawString("Pokladník", fontNormal, brush, rcBounds.X + 2 * tPos + hSpace, t.Y);
 
-      firmTitle = "Dokument vytvořen v programu DAŇOVÁ EVIDENCE PRO NEPLÁTCE DPH 2014. Copyright © 2014 TALNONOR s.r.o., http://www.talnonor.example";
-      firmSize = g.MeasureString(firmTitle, fontTiny);
+      str = "Dokument vytvořen v programu DAŇOVÁ EVIDENCE PRO NEPLÁTCE DPH 2014. Copyright © 2014 TALNONOR s.r.o., http://www.talnonor.example";
+      size = g.MeasureString(str, fontTiny);
       // Centered on the page just below the frame.
-      g.DrawString(firmTitle, fontTiny, brush, halfWidth - firmSize.Width / 2, rcBounds.Bottom);
+      g.DrawString(str, fontTiny, brush, halfWidth - size.Width / 2, rcBounds.Bottom);
 
       DemoPrinter.OnPrint(obj, a);
 

@@ -29,7 +29,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
     public PrijataFaktura(int id) : this()
     {
       this.id = id.ToString();
-      this.id = prijataPrefix + FileDatabase.CurrentYear.ToString().Substring(2, 2) + idStrings.Substring(this.id.Length) + this.id;
+      this.id = prijataPrefix + FileDatabase.CurrentYear.ToString().Substring(2, 2) + idPadding.Substring(this.id.Length) + this.id;
     }
 
     public string DodaciCislo { get; set; }

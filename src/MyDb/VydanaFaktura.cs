@@ -42,9 +42,9 @@ namespace DanovaEvidenceProNeplatce.MyDb
             Splatna = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddYears(FileDatabase.CurrentYear - DateTime.Now.Year).AddDays(14);
             this.id = id.ToString();
             // The number is built as prefix, two-digit year, zero padding and the id, e.g. year
-            // 2014 and id 123 give "FV14" + idStrings with its first three characters cut off +
-            // "123"; an id longer than idStrings makes Substring throw.
-            this.id = vydanaPrefix + FileDatabase.CurrentYear.ToString().Substring(2, 2) + idStrings.Substring(this.id.Length) + this.id;
+            // 2014 and id 123 give "FV14" + idPadding with its first three characters cut off +
+            // "123"; an id longer than idPadding makes Substring throw.
+            this.id = vydanaPrefix + FileDatabase.CurrentYear.ToString().Substring(2, 2) + idPadding.Substring(this.id.Length) + this.id;
         }
 
 
@@ -234,20 +234,20 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 // The logo is fitted into a box as wide as the "DODAVATEL" label and three text
                 // rows high while keeping its aspect ratio.
                 float ratio = (float)logo.Width / (float)logo.Height;
-                float ratioMax = 3 * (fontsansheigth + padding);
-                float ratiowidth = sizeTit1.Width / ratioMax;
-                Rectangle sizeLogo;
+                float printHeight = 3 * (fontsansheigth + padding);
+                float requestRatio = sizeTit1.Width / printHeight;
+                Rectangle logoRect;
                 // A logo wider than the box's proportions is limited by width, otherwise by
                 // height.
-                if (ratio > ratiowidth)
+                if (ratio > requestRatio)
                 {
-                    sizeLogo = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(sizeTit1.Width), (int)(ratioMax * ratiowidth / ratio));
+                    logoRect = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(sizeTit1.Width), (int)(printHeight * requestRatio / ratio));
                 }
                 else
                 {
-                    sizeLogo = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(ratioMax * ratio), (int)(ratioMax));
+                    logoRect = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(printHeight * ratio), (int)(printHeight));
                 }
-                g.DrawImage(logo, sizeLogo, 0, 0, logo.Width, logo.Height, GraphicsUnit.Pixel, FileDatabase.LogoAttributes);
+                g.DrawImage(logo, logoRect, 0, 0, logo.Width, logo.Height, GraphicsUnit.Pixel, FileDatabase.LogoAttributes);
             }
 
             string[] address = dodavatel != null ? dodavatel.Address : new string[0];
@@ -494,19 +494,19 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 float ratio = (float)podpis.Width / (float)podpis.Height;
                 // The signature image fits a box as wide as "Razítko a podpis" and three sans rows
                 // high, placed just above that label.
-                float ratioMax = 3 * fontsansheigth;
-                float ratiowidth = size.Width / ratioMax;
-                p.Y -= ratioMax;
-                Rectangle sizeLogo;
-                if (ratio > ratiowidth)
+                float printHeight = 3 * fontsansheigth;
+                float requestRatio = size.Width / printHeight;
+                p.Y -= printHeight;
+                Rectangle podpisRect;
+                if (ratio > requestRatio)
                 {
-                    sizeLogo = new Rectangle((int)p.X, (int)p.Y, (int)(size.Width), (int)(ratioMax * ratiowidth / ratio));
+                    podpisRect = new Rectangle((int)p.X, (int)p.Y, (int)(size.Width), (int)(printHeight * requestRatio / ratio));
                 }
                 else
                 {
-                    sizeLogo = new Rectangle((int)p.X, (int)p.Y, (int)(ratioMax * ratio), (int)(ratioMax));
+                    podpisRect = new Rectangle((int)p.X, (int)p.Y, (int)(printHeight * ratio), (int)(printHeight));
                 }
-                g.DrawImage(podpis, sizeLogo, 0, 0, podpis.Width, podpis.Height, GraphicsUnit.Pixel, FileDatabase.PodpisAttributes);
+                g.DrawImage(podpis, podpisRect, 0, 0, podpis.Width, podpis.Height, GraphicsUnit.Pixel, FileDatabase.PodpisAttributes);
             }
 
             // zapati
@@ -574,18 +574,18 @@ namespace DanovaEvidenceProNeplatce.MyDb
             if (logo != null)
             {
                 float ratio = (float)logo.Width / (float)logo.Height;
-                float ratioMax = 3 * (fontsansheigth + padding);
-                float ratiowidth = sizeTit1.Width / ratioMax;
-                Rectangle sizeLogo;
-                if (ratio > ratiowidth)
+                float printHeight = 3 * (fontsansheigth + padding);
+                float requestRatio = sizeTit1.Width / printHeight;
+                Rectangle logoRect;
+                if (ratio > requestRatio)
                 {
-                    sizeLogo = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(sizeTit1.Width), (int)(ratioMax * ratiowidth / ratio));
+                    logoRect = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(sizeTit1.Width), (int)(printHeight * requestRatio / ratio));
                 }
                 else
                 {
-                    sizeLogo = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(ratioMax * ratio), (int)(ratioMax));
+                    logoRect = new Rectangle((int)(r.X + padding), (int)p.Y, (int)(printHeight * ratio), (int)(printHeight));
                 }
-                g.DrawImage(logo, sizeLogo, 0, 0, logo.Width, logo.Height, GraphicsUnit.Pixel, FileDatabase.LogoAttributes);
+                g.DrawImage(logo, logoRect, 0, 0, logo.Width, logo.Height, GraphicsUnit.Pixel, FileDatabase.LogoAttributes);
             }
 
             string[] address = dodavatel != null ? dodavatel.Address : new string[0];
@@ -743,19 +743,19 @@ namespace DanovaEvidenceProNeplatce.MyDb
             if (podpis != null)
             {
                 float ratio = (float)podpis.Width / (float)podpis.Height;
-                float ratioMax = 3 * fontsansheigth;
-                float ratiowidth = size.Width / ratioMax;
-                p.Y -= ratioMax;
-                Rectangle sizeLogo;
-                if (ratio > ratiowidth)
+                float printHeight = 3 * fontsansheigth;
+                float requestRatio = size.Width / printHeight;
+                p.Y -= printHeight;
+                Rectangle podpisRect;
+                if (ratio > requestRatio)
                 {
-                    sizeLogo = new Rectangle((int)p.X, (int)p.Y, (int)(size.Width), (int)(ratioMax * ratiowidth / ratio));
+                    podpisRect = new Rectangle((int)p.X, (int)p.Y, (int)(size.Width), (int)(printHeight * requestRatio / ratio));
                 }
                 else
                 {
-                    sizeLogo = new Rectangle((int)p.X, (int)p.Y, (int)(ratioMax * ratio), (int)(ratioMax));
+                    podpisRect = new Rectangle((int)p.X, (int)p.Y, (int)(printHeight * ratio), (int)(printHeight));
                 }
-                g.DrawImage(podpis, sizeLogo, 0, 0, podpis.Width, podpis.Height, GraphicsUnit.Pixel, FileDatabase.PodpisAttributes);
+                g.DrawImage(podpis, podpisRect, 0, 0, podpis.Width, podpis.Height, GraphicsUnit.Pixel, FileDatabase.PodpisAttributes);
             }
 
             // zapati

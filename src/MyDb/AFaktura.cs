@@ -80,7 +80,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
         if (UhrazenoDne == null)
           return null;
 
-        return (UhrazenoDne.Value.Ticks - Splatna.Ticks) / TimeSpan.TicksPerSecond / 60 / 60 / 24;
+        return (UhrazenoDne.Value.Ticks - Splatna.Ticks) / TimeSpan.TicksPerDay;
       }
     }
 

@@ -330,7 +330,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
       g.DrawString("Zaúčtoval", fontNormal, brush, rcBounds.X + tPos + hSpace, t.Y);
       g.DrawString("Pokladník", fontNormal, brush, rcBounds.X + 2 * tPos + hSpace, t.Y);
 
-      str = "Dokument vytvořen v programu DAŇOVÁ EVIDENCE PRO NEPLÁTCE DPH 2014. Copyright © 2014 TALNONOR s.r.o., http://www.talnonor.example";
+      str = FileDatabase.printSigniture;
       size = g.MeasureString(str, fontTiny);
       // Centered on the page just below the frame.
       g.DrawString(str, fontTiny, brush, halfWidth - size.Width / 2, rcBounds.Bottom);

@@ -128,7 +128,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
 
             List<CiselnikItem> ciselnikList = null;
 
-            fileName = Path.Combine(firm.DirName, "ciselnik.xml");
+            fileName = Path.Combine(firm.DirName, CiselnikItem.DataFile);
 
             if (File.Exists(fileName))
             { 
@@ -183,7 +183,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 }
             }
 
-            fileName = Path.Combine(firm.DirName, "adresar.xml");
+            fileName = Path.Combine(firm.DirName, AdresarItem.DataFile);
 
             if (File.Exists(fileName))
             {
@@ -217,7 +217,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 return;
             }
 
-            fileName = Path.Combine(yearDirName, "vydane.xml");
+            fileName = Path.Combine(yearDirName, VydanaFaktura.DataFile);
 
             if (File.Exists(fileName))
             {
@@ -238,7 +238,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 logWarning("Could not find VydaneFaktury! file: " + fileName, null);
             }
 
-            fileName = Path.Combine(yearDirName, "prijate.xml");
+            fileName = Path.Combine(yearDirName, PrijataFaktura.DataFile);
 
             if (File.Exists(fileName))
             {
@@ -259,7 +259,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 logWarning("Could not find VydaneFaktury! file: " + fileName, null);
             }
 
-            fileName = Path.Combine(yearDirName, "denik.xml");
+            fileName = Path.Combine(yearDirName, DenikItem.DataFile);
 
              if (File.Exists(fileName))
             {
@@ -303,7 +303,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
 
             String fileName;
 
-            fileName = Path.Combine(firm.DirName, "ciselnik.xml");
+            fileName = Path.Combine(firm.DirName, CiselnikItem.DataFile);
             TextWriter file;
             try
             {
@@ -317,7 +317,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 logError("Could not write Ciselnik! file: " + fileName, ex);
             }
 
-            fileName = Path.Combine(firm.DirName, "adresar.xml");
+            fileName = Path.Combine(firm.DirName, AdresarItem.DataFile);
             try
             {
                 using (file = new StreamWriter(fileName))
@@ -347,7 +347,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 logError("Could not create dir: " + yearDirName, ex);
             }
 
-            fileName = Path.Combine(yearDirName, "vydane.xml");
+            fileName = Path.Combine(yearDirName, VydanaFaktura.DataFile);
 
             try
             {
@@ -361,7 +361,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 logError("Could not write Vydana! file: " + fileName, ex);
             }
 
-            fileName = Path.Combine(yearDirName, "prijate.xml");
+            fileName = Path.Combine(yearDirName, PrijataFaktura.DataFile);
 
             try
             {
@@ -375,7 +375,7 @@ namespace DanovaEvidenceProNeplatce.MyDb
                 logError("Could not write Prijata! file: " + fileName, ex);
             }
 
-            fileName = Path.Combine(yearDirName, "denik.xml");
+            fileName = Path.Combine(yearDirName, DenikItem.DataFile);
 
             try
             {

@@ -153,7 +153,7 @@ namespace DanovaEvidenceProNeplatce
             {
                 if (vydanaFaktura.denikItems.Count > 0)
                 {
-                    if (MessageBox.Show(string.Format("Chcete smazat fakturu \"{0}\"? Na fakturu je vázaná položka v deníku, která bude odpárovaná!", ((MyDb.VydanaFaktura)bsVydaneFaktury.Current).ID), "Smazání vydané faktury", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                    if (MessageBox.Show(string.Format("Chcete smazat fakturu \"{0}\"? Na fakturu je vázaná položka v deníku, která bude odpárovaná!", vydanaFaktura.ID), "Smazání vydané faktury", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
                         // The loop runs over a copy, so it stays valid if clearing Faktura changes
                         // denikItems while iterating.
@@ -170,7 +170,7 @@ namespace DanovaEvidenceProNeplatce
                 }
                 else
                 {
-                    if (MessageBox.Show(string.Format("Chcete smazat fakturu \"{0}\"?", ((MyDb.VydanaFaktura)bsVydaneFaktury.Current).ID), "Smazání vydané faktury", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                    if (MessageBox.Show(string.Format("Chcete smazat fakturu \"{0}\"?", vydanaFaktura.ID), "Smazání vydané faktury", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
                         bsVydaneFaktury.RemoveCurrent();
                     }
@@ -482,7 +482,7 @@ namespace DanovaEvidenceProNeplatce
             {
                 if (prijataFaktura.denikItems.Count > 0)
                 {
-                    if (MessageBox.Show(string.Format("Chcete smazat fakturu \"{0}\"? Na fakturu je vázaná položka v deníku, která bude odpárovaná!", ((MyDb.PrijataFaktura)bsPrijata.Current).ID), "Smazání přijaté faktury", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                    if (MessageBox.Show(string.Format("Chcete smazat fakturu \"{0}\"? Na fakturu je vázaná položka v deníku, která bude odpárovaná!", prijataFaktura.ID), "Smazání přijaté faktury", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
                         List<MyDb.DenikItem> items = new List<MyDb.DenikItem>(prijataFaktura.denikItems);
                         foreach (MyDb.DenikItem item in items)
@@ -495,7 +495,7 @@ namespace DanovaEvidenceProNeplatce
                 }
                 else
                 {
-                    if (MessageBox.Show(string.Format("Chcete smazat fakturu \"{0}\"?", ((MyDb.PrijataFaktura)bsPrijata.Current).ID), "Smazání přijaté faktury", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                    if (MessageBox.Show(string.Format("Chcete smazat fakturu \"{0}\"?", prijataFaktura.ID), "Smazání přijaté faktury", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
                         bsPrijata.RemoveCurrent();
                     }

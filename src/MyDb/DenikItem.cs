@@ -199,7 +199,6 @@ namespace DanovaEvidenceProNeplatce.MyDb
 
       SolidBrush brush = new SolidBrush(Color.Black);
       Pen pen = new Pen(brush);
-      Pen penThick = new Pen(brush, hSpace / 2);
 
       // Splits the width into three signature columns.
       float tPos = rcBounds.Width / 3.0f;
@@ -342,7 +341,6 @@ namespace DanovaEvidenceProNeplatce.MyDb
       fontTiny.Dispose();
       brush.Dispose();
       pen.Dispose();
-      penThick.Dispose();
       g.Dispose();
     }
 

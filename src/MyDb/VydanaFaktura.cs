@@ -7,7 +7,6 @@ namespace DanovaEvidenceProNeplatce.MyDb
     using System.IO;
     using System.Windows.Forms;
     using System.Xml.Serialization;
-    using DanovaEvidenceProNeplatce.MyDb;
     using DanovaEvidenceProNeplatce.MyDb.Print;
     using System.Text;
 

@@ -16,8 +16,8 @@ namespace DanovaEvidenceProNeplatce
         bool initializingFormData = false;
 
         /// <summary>
-        /// This is set only by setVydanaReadOnly, and it is true while an issued invoice is being
-        /// edited.
+        /// This is set by setVydanaReadOnly, setPrijateReadOnly and setDenikReadOnly, and it is true
+        /// while a card is being edited.
         /// </summary>
         bool tabSelectionCancel;
 
